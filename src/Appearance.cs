@@ -15,7 +15,7 @@ namespace selrebex.EXG2ANTTLib
 			/// the operation: 1 adds, 2 removes, 3 clears.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WAppInt")]
-			internal static extern int WAppInt(System.IntPtr Handle, int ID, int Property, object Value);
+			internal static extern int WAppInt(System.IntPtr Handle, int ID, int Property, [MarshalAs(UnmanagedType.Struct)] object Value);
 		#endregion
 		#region Constructors
 			protected System.IntPtr m_nHandle = System.IntPtr.Zero;

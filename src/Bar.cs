@@ -12,15 +12,15 @@ namespace selrebex.EXG2ANTTLib
 		/// <summary>
 		/// Single-value properties go through these entry points, selected by ID.
 		/// </summary>
-		[DllImport("exg2antt.net")]	private static extern void WBarGVar(System.IntPtr Handle, Int32 ID, ref object Result); 
-		[DllImport("exg2antt.net")]	private static extern void WBarSVar(System.IntPtr Handle, Int32 ID, Object Value);
+		[DllImport("exg2antt.net")]	private static extern void WBarGVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] ref object Result); 
+		[DllImport("exg2antt.net")]	private static extern void WBarSVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] Object Value);
 
 		/// <summary>
 		/// Indexed properties take an extra argument, such as an overlaid type or a colour index,
 		/// for the same ID.
 		/// </summary>
-		[DllImport("exg2antt.net")]	private static extern void WBarGVar2(System.IntPtr Handle, Int32 ID, Int32 Property, ref object Result);
-		[DllImport("exg2antt.net")]	private static extern void WBarSVar2(System.IntPtr Handle, Int32 ID, Int32 Property, Object Value);
+		[DllImport("exg2antt.net")]	private static extern void WBarGVar2(System.IntPtr Handle, Int32 ID, Int32 Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
+		[DllImport("exg2antt.net")]	private static extern void WBarSVar2(System.IntPtr Handle, Int32 ID, Int32 Property, [MarshalAs(UnmanagedType.Struct)] Object Value);
 
 		internal IntPtr m_nHandle = (System.IntPtr)0; 
 		internal Bar (System.IntPtr Handle)

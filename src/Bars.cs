@@ -15,7 +15,7 @@ namespace selrebex.EXG2ANTTLib
 		/// All bar collection operations pass through one entry point; P1 and P2 carry the
 		/// operation's arguments.
 		/// </summary>
-		[DllImport("exg2antt.net")]	private static extern Int32 WBars(System.IntPtr Handle, Int32 ID, Object P1, Object P2);
+		[DllImport("exg2antt.net")]	private static extern Int32 WBars(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] Object P1, [MarshalAs(UnmanagedType.Struct)] Object P2);
 
         protected IntPtr m_nHandle = (System.IntPtr)0;
 		internal Bars (System.IntPtr Handle)

@@ -2365,21 +2365,21 @@ namespace selrebex.EXG2ANTTLib
 		/// above wraps this call and returns a string.
 		/// </summary>
 		[DllImport("exg2antt.net")]
-		static private extern void WCGStr(IntPtr Handle, int ID, int Property, ref Object Result);
+		static private extern void WCGStr(IntPtr Handle, int ID, int Property, [MarshalAs(UnmanagedType.Struct)] ref Object Result);
 		[DllImport("exg2antt.net")]
-		static private extern void WCSStr(IntPtr Handle, int ID, int Property, Object Value);
+		static private extern void WCSStr(IntPtr Handle, int ID, int Property, [MarshalAs(UnmanagedType.Struct)] Object Value);
 		/// <summary>
 		/// Generic getter with three optional parameters and a by-ref result. Unused parameter
 		/// slots are passed as null throughout this class.
 		/// </summary>
 		[DllImport("exg2antt.net")]
-		static private extern void WCGVar(IntPtr Handle, int ID, Object P1, Object P2, Object P3, ref Object Result);
+		static private extern void WCGVar(IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] Object P1, [MarshalAs(UnmanagedType.Struct)] Object P2, [MarshalAs(UnmanagedType.Struct)] Object P3, [MarshalAs(UnmanagedType.Struct)] ref Object Result);
 		/// <summary>
 		/// Generic setter and action call. The value slot is null for pure actions such as
 		/// ClearNonworkingDates and UnselectDates.
 		/// </summary>
 		[DllImport("exg2antt.net")]
-		static private extern void WCSVar(IntPtr Handle, int ID, Object P1, Object P2, Object P3, Object Value);
+		static private extern void WCSVar(IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] Object P1, [MarshalAs(UnmanagedType.Struct)] Object P2, [MarshalAs(UnmanagedType.Struct)] Object P3, [MarshalAs(UnmanagedType.Struct)] Object Value);
 
 		/// <summary>
 		/// Wraps the native string getter. The result starts as an empty string, so if the native

@@ -19,13 +19,13 @@ namespace selrebex.EXG2ANTTLib
 		private static extern void WLColSInt( System.IntPtr Handle, int ID, int Value );
 
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLColGStr( System.IntPtr Handle, int ID, ref Object Result );
+		private static extern void WLColGStr( System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref Object Result );
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLColSStr( System.IntPtr Handle, int ID, Object Value );
+		private static extern void WLColSStr( System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] Object Value );
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLColGVar( System.IntPtr Handle, int ID, int Property, ref object Result );
+		private static extern void WLColGVar( System.IntPtr Handle, int ID, int Property, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Result );
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLColSVar( System.IntPtr Handle, int ID, int Property, Object Value );
+		private static extern void WLColSVar( System.IntPtr Handle, int ID, int Property, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] Object Value );
 
 		/// <summary>
 		/// Wraps the native string getter so callers always get a non-null string; a null result

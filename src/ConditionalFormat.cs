@@ -14,10 +14,10 @@ namespace selrebex.EXG2ANTTLib
 			/// property, and the setter uses the same ID.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WCFmtGVar")]
-			internal static extern void WCFmtGVar(System.IntPtr Handle, int ID, ref object Result);
+			internal static extern void WCFmtGVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 			[DllImport("exg2antt.net", EntryPoint="WCFmtSVar")]
-			internal static extern void WCFmtSVar(System.IntPtr Handle, int ID, object Value);
+			internal static extern void WCFmtSVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object Value);
 		#endregion 
 		#region Constructors
 			/// <summary>
@@ -224,7 +224,7 @@ namespace selrebex.EXG2ANTTLib
 		/// adds, 3 removes and 4 clears.
 		/// </summary>
 		[DllImport("exg2antt.net", EntryPoint="WCFmts")]
-		internal static extern int WCFmts(System.IntPtr Handle, int ID, object P1, object P2);
+		internal static extern int WCFmts(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object P1, [MarshalAs(UnmanagedType.Struct)] object P2);
 		#endregion 
 		#region Constructors
 		protected System.IntPtr m_nHandle = System.IntPtr.Zero;

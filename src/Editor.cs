@@ -23,17 +23,17 @@ namespace selrebex.EXG2ANTTLib
 			/// as an option name or an item value, and the result comes back through Result.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WEdtGVar")]
-			internal static extern void WEdtGVar(System.IntPtr Handle, int ID, object P1, ref object Result);
+			internal static extern void WEdtGVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object P1, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 			[DllImport("exg2antt.net", EntryPoint="WEdtSVar")]
-			internal static extern void WEdtSVar(System.IntPtr Handle, int ID, object P1, object Value);
+			internal static extern void WEdtSVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object P1, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 			/// <summary>
 			/// Editor methods go through this entry. It always takes six argument slots, and
 			/// callers fill the unused slots with null.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WEdtVar")]
-			internal static extern void WEdtVar(System.IntPtr Handle, int ID, object P1, object P2, object P3, object P4, object P5, object P6);		
+			internal static extern void WEdtVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object P1, [MarshalAs(UnmanagedType.Struct)] object P2, [MarshalAs(UnmanagedType.Struct)] object P3, [MarshalAs(UnmanagedType.Struct)] object P4, [MarshalAs(UnmanagedType.Struct)] object P5, [MarshalAs(UnmanagedType.Struct)] object P6);		
 		#endregion
 		#region Constructors
 			/// <summary>

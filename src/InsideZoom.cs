@@ -8,8 +8,8 @@ namespace selrebex.EXG2ANTTLib
 	/// </summary>
     public class InsideZoom
 	{
-		[DllImport("exg2antt.net")]	private static extern void WIZoomGVar(System.IntPtr Handle, Int32 ID, ref object Result); 
-		[DllImport("exg2antt.net")]	private static extern void WIZoomSVar(System.IntPtr Handle, Int32 ID, Object Value);
+		[DllImport("exg2antt.net")]	private static extern void WIZoomGVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] ref object Result); 
+		[DllImport("exg2antt.net")]	private static extern void WIZoomSVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] Object Value);
 
         /// <summary>
         /// Handle of the native zoom unit; every property reads or writes through it, so it must

@@ -14,9 +14,9 @@ namespace selrebex.EXG2ANTTLib
 		private static extern void WLFmtSInt( System.IntPtr Handle, int ID, int Value );
 
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLFmtGVar( System.IntPtr Handle, int ID, Object Property, ref Object Result );
+		private static extern void WLFmtGVar( System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] Object Property, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref Object Result );
 		[System.Runtime.InteropServices.DllImport("exg2antt.net")]
-		private static extern void WLFmtSVar( System.IntPtr Handle, int ID, Object Property, Object Value );
+		private static extern void WLFmtSVar( System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] Object Property, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] Object Value );
 
 		protected System.IntPtr m_nHandle = System.IntPtr.Zero;
 

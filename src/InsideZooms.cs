@@ -14,7 +14,7 @@ namespace selrebex.EXG2ANTTLib
 		/// One native entry point serves every collection operation; ID selects the operation and
 		/// Result receives any extra output.
 		/// </summary>
-		[DllImport("exg2antt.net")]	private static extern Int32 WIZooms(System.IntPtr Handle, Int32 ID, Object Property, ref object Result);
+		[DllImport("exg2antt.net")]	private static extern Int32 WIZooms(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] Object Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
         private Int32 WIZooms(System.IntPtr Handle, Int32 ID, Object Property)
         {
             Object val = null;

@@ -15,32 +15,32 @@ namespace selrebex.EXG2ANTTLib
 		/// as an object (index or name).
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WIGInt")]
-		static extern int WIGInt(System.IntPtr Handle, int ID, int Item, object ColIndex);
+		static extern int WIGInt(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ColIndex);
 		/// <summary>
 		/// Up to six variant arguments go in, for calls that need more than an item and a column.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WIGInt2")]
-		static extern int WIGInt2(System.IntPtr Handle, int ID, object P1, object P2, object P3, object P4, object P5, object P6);
+		static extern int WIGInt2(System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P3, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P4, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P5, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P6);
 		/// <summary>
 		/// This has the same shape as WIGInt2 with eight slots. It is used only where GroupBars
 		/// needs options.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WIGInt3")]
-		static extern int WIGInt3(System.IntPtr Handle, int ID, object P1, object P2, object P3, object P4, object P5, object P6, object P7, object P8);
+		static extern int WIGInt3(System.IntPtr Handle, int ID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P3, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P4, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P5, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P6, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P7, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P8);
 
 		/// <summary>
 		/// This sets an integer value. Actions with no value pass 0.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WISInt")]
-		static extern void WISInt(System.IntPtr Handle, int ID, int Item, object ColIndex, int Value);
+		static extern void WISInt(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ColIndex, int Value);
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WIGVar")]
-		static extern void WIGVar(System.IntPtr Handle, int ID, int Item, object ColIndex, ref object Result);
+		static extern void WIGVar(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ColIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Result);
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WISVar")]
-		static extern void WISVar(System.IntPtr Handle, int ID, int Item, object ColIndex, object Value);
+		static extern void WISVar(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ColIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WIGVar2")]
-		static extern void WIGVar2(System.IntPtr Handle, int ID, int Item, object P1, object P2, ref object Result);
+		static extern void WIGVar2(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Result);
 		[System.Runtime.InteropServices.DllImport("exg2antt.net", EntryPoint = "WISVar2")]
-		static extern void WISVar2(System.IntPtr Handle, int ID, int Item, object P1, object P2, object Value);
+		static extern void WISVar2(System.IntPtr Handle, int ID, int Item, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object P2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
 
 		/// <summary>
 		/// This is the native control handle, passed as the first argument of every call. It is set

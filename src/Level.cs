@@ -24,10 +24,10 @@ namespace selrebex.EXG2ANTTLib
 			/// as a label for ReplaceLabel or a level for DrawTickLinesFrom.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WLvlGVar")]
-			internal static extern void WLvlGVar(System.IntPtr Handle, int ID, object Property, ref object Result);
+			internal static extern void WLvlGVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 			[DllImport("exg2antt.net", EntryPoint="WLvlSVar")]
-			internal static extern void WLvlSVar(System.IntPtr Handle, int ID, object Property, object Value);
+			internal static extern void WLvlSVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object Property, [MarshalAs(UnmanagedType.Struct)] object Value);
 		#endregion
 		#region Constructors
 			protected System.IntPtr m_nHandle = System.IntPtr.Zero;

@@ -14,7 +14,7 @@ namespace selrebex.EXG2ANTTLib
 			/// parameter index or name where one is needed.
 			/// </summary>
 			[DllImport("exg2antt.net", EntryPoint="WOLEGVar")]
-			internal static extern void WOLEGVar(System.IntPtr Handle, int ID, object P, ref object Result);
+			internal static extern void WOLEGVar(System.IntPtr Handle, int ID, [MarshalAs(UnmanagedType.Struct)] object P, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 		#endregion
 		#region Constructors
 			protected System.IntPtr m_nHandle = System.IntPtr.Zero;

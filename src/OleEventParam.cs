@@ -11,8 +11,8 @@ namespace selrebex.EXG2ANTTLib
 		/// <summary>
 		/// The event parameter is read and written by ID through these two entry points.
 		/// </summary>
-		[DllImport("exg2antt.net")]	private static extern void WOLEPGVar(System.IntPtr Handle, Int32 ID, ref object Result); 
-		[DllImport("exg2antt.net")]	private static extern void WOLEPSVar(System.IntPtr Handle, Int32 ID, Object Value);
+		[DllImport("exg2antt.net")]	private static extern void WOLEPGVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] ref object Result); 
+		[DllImport("exg2antt.net")]	private static extern void WOLEPSVar(System.IntPtr Handle, Int32 ID, [MarshalAs(UnmanagedType.Struct)] Object Value);
 		protected IntPtr m_nHandle = (System.IntPtr)0; 
 		internal OleEventParam (System.IntPtr nHandle)
 		{

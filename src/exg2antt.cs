@@ -312,10 +312,10 @@ namespace selrebex.EXG2ANTTLib
 		extern static IntPtr CallC(int Option, IntPtr Handle, int Reserved);
 
 		[DllImport(netFile, EntryPoint = "WRGVar")]
-		extern static void WRGVar(int ID, ref object Result);
+		extern static void WRGVar(int ID, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WRSVar")]
-		extern static void WRSVar(int ID, object Value);
+		extern static void WRSVar(int ID, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[DllImport(netFile, EntryPoint = "WLGInt")]
 		extern static Int32	WLGInt(IntPtr Handle, DISPIDs ID);
@@ -327,16 +327,16 @@ namespace selrebex.EXG2ANTTLib
 		extern static Int32	WLGInt2(IntPtr Handle, DISPIDs ID, int Property);
 
 		[DllImport(netFile, EntryPoint = "WLGStr")]
-		extern static void WLGStr(IntPtr Handle, DISPIDs ID, int Property, ref object Result);
+		extern static void WLGStr(IntPtr Handle, DISPIDs ID, int Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WLGVar")]
-		extern static void WLGVar(IntPtr Handle, DISPIDs ID, int Property, ref object Result);
+		extern static void WLGVar(IntPtr Handle, DISPIDs ID, int Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WLGVar2")]
-		extern static void WLGVar2(IntPtr Handle, DISPIDs ID, object Property, ref object Result);
+		extern static void WLGVar2(IntPtr Handle, DISPIDs ID, [MarshalAs(UnmanagedType.Struct)] object Property, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WLGVar3")]
-		extern static void WLGVar3(IntPtr Handle, DISPIDs ID, int P1, int P2, ref object Result);
+		extern static void WLGVar3(IntPtr Handle, DISPIDs ID, int P1, int P2, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WLSInt")]
 		extern static void WLSInt(IntPtr Handle, DISPIDs ID, Int32 Value);
@@ -348,25 +348,25 @@ namespace selrebex.EXG2ANTTLib
 		extern static void WLSInt2(IntPtr Handle, DISPIDs ID, int Property, Int32 Value);
 
 		[DllImport(netFile, EntryPoint = "WLSStr")]
-		extern static void WLSStr(IntPtr Handle, DISPIDs ID, int Property, object Value);
+		extern static void WLSStr(IntPtr Handle, DISPIDs ID, int Property, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[DllImport(netFile, EntryPoint = "WLSVar")]
-		extern static void WLSVar(IntPtr Handle, DISPIDs ID, int Property, object Value);
+		extern static void WLSVar(IntPtr Handle, DISPIDs ID, int Property, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[DllImport(netFile, EntryPoint = "WLSVar2")]
-		extern static void WLSVar2(IntPtr Handle, DISPIDs ID, object Property, object Value);
+		extern static void WLSVar2(IntPtr Handle, DISPIDs ID, [MarshalAs(UnmanagedType.Struct)] object Property, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[DllImport(netFile, EntryPoint = "WLSVar3")]
-		extern static void WLSVar3(IntPtr Handle, DISPIDs ID, int P1, int P2, object Value);
+		extern static void WLSVar3(IntPtr Handle, DISPIDs ID, int P1, int P2, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		[DllImport(netFile, EntryPoint = "WLC")]
 		extern static void WLC(IntPtr Handle, DISPIDs ID);
 
 		[DllImport(netFile, EntryPoint = "WLC6")]
-		extern static void WLC6(IntPtr Handle, DISPIDs ID, object P1, object P2, object P3, object P4, object P5, object P6);
+		extern static void WLC6(IntPtr Handle, DISPIDs ID, [MarshalAs(UnmanagedType.Struct)] object P1, [MarshalAs(UnmanagedType.Struct)] object P2, [MarshalAs(UnmanagedType.Struct)] object P3, [MarshalAs(UnmanagedType.Struct)] object P4, [MarshalAs(UnmanagedType.Struct)] object P5, [MarshalAs(UnmanagedType.Struct)] object P6);
 
 		[DllImport(netFile, EntryPoint = "WLCVar")]
-		extern static Int32 WLCVar(IntPtr Handle, DISPIDs ID, object Param);
+		extern static Int32 WLCVar(IntPtr Handle, DISPIDs ID, [MarshalAs(UnmanagedType.Struct)] object Param);
 
 		[DllImport(netFile, EntryPoint = "WLIFP")]
 		extern static Int32 WLIFP(IntPtr Handle, Int32 X, Int32 Y, ref Int32 ColIndex, ref Int32 HitTestInfo);
@@ -375,10 +375,10 @@ namespace selrebex.EXG2ANTTLib
 		extern static Int32 WLCFP(IntPtr Handle, Int32 X, Int32 Y);
 
 		[DllImport(netFile, EntryPoint = "WEGVar")]
-		extern static void WEGVar(IntPtr Handle, Int32 Index, ref object Result);
+		extern static void WEGVar(IntPtr Handle, Int32 Index, [MarshalAs(UnmanagedType.Struct)] ref object Result);
 
 		[DllImport(netFile, EntryPoint = "WESVar")]
-		extern static void WESVar(IntPtr Handle, Int32 Index, object Value);
+		extern static void WESVar(IntPtr Handle, Int32 Index, [MarshalAs(UnmanagedType.Struct)] object Value);
 
 		/// <summary>
 		/// These values are the property and method ids the native library expects. They must keep
@@ -1418,8 +1418,6 @@ namespace selrebex.EXG2ANTTLib
 			// 
 			// exg2antt
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Name = "exg2antt";
 			this.ResumeLayout(false);
 
@@ -2757,8 +2755,7 @@ namespace selrebex.EXG2ANTTLib
 		{
 			object var = null;
 			WLGVar3(m_nHandle, DISPIDs.DISPID_SCROLLFONT, (int)ScrollBar, 0, ref var);
-			// The native value is unboxed as an IntPtr font handle before a Font is built from it.
-			return System.Drawing.Font.FromHfont((IntPtr)var);
+			return System.Drawing.Font.FromHfont(new IntPtr((int)var));
 		}	
 		/// <summary>
 		/// Retrieves or sets the scrollbar's font.

@@ -1,0 +1,42 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using selrebex.EXG2ANTTLib;
+
+namespace Example
+{
+	/// <summary>
+	/// A short program that puts the exg2antt control on a form and shows its main jobs. Run it with
+	/// one argument (any) to close the form once it has been shown.
+	/// </summary>
+	static class Program
+	{
+		[STAThread]
+		static void Main(string[] args)
+		{
+			Form form = new Form();
+			form.Text = "exg2antt example";
+			form.Size = new Size(800, 500);
+			exg2antt g = new exg2antt();
+			g.Dock = DockStyle.Fill;
+			form.Controls.Add(g);
+
+			g.BeginUpdate();
+			g.HeaderVisible = true;
+			g.DrawGridLines = GridLinesEnum.exHLines;
+			g.BackColorAlternate = Color.FromArgb(240, 240, 255);
+			g.FilterBarCaption = "filtered";
+			g.EndUpdate();
+			Console.WriteLine("Version: " + g.Version);
+			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
+			Console.WriteLine("DrawGridLines: " + g.DrawGridLines);
+			Console.WriteLine("BackColorAlternate: " + g.BackColorAlternate);
+			Console.WriteLine("FilterBarCaption: " + g.FilterBarCaption);
+
+			if (args.Length > 0)
+				form.Shown += delegate { form.BeginInvoke(new MethodInvoker(form.Close)); };
+			Application.Run(form);
+			Console.WriteLine("closed");
+		}
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+using selrebex.EXG2ANTTLib;
+
+namespace selrebex.EXG2ANTTLib.Tests
+{
+	/// <summary>
+	/// Job 1 (the control on a form) and job 2 (its own settings read back).
+	/// </summary>
+	public class ControlTests
+	{
+		/// <summary>The control, with its handle re-creation reachable from a test.</summary>
+		class Recreatable : exg2antt
+		{
+			public void Recreate() { RecreateHandle(); }
+		}
+
+		[Fact]
+		public void HostsTheControlOnAForm()
+		{
+			using (Form form = new Form())
+			{
+				Recreatable g = new Recreatable();
+				form.Controls.Add(g);
+				form.Show();
+				Assert.True(g.IsHandleCreated);
+				Assert.NotNull(g.Columns);
+				Assert.NotNull(g.Items);
+				Assert.NotNull(g.Chart);
+				Assert.NotNull(g.VisualAppearance);
+				Assert.NotNull(g.ConditionalFormats);
+				g.BeginUpdate();
+				g.Columns.Add("Task");
+				g.EndUpdate();
+				Assert.Equal(1, g.Columns.Count);
+				Assert.NotEqual("", g.Version);
+
+				IntPtr before = g.Handle;
+				g.Recreate();
+				Assert.NotEqual(before, g.Handle);
+				Assert.NotNull(g.Items);
+				Assert.Equal(0, g.Items.ItemCount);
+				form.Close();
+				Assert.True(g.IsDisposed);
+			}
+		}
+
+		[Fact]
+		public void SettingsReadBackWhatWasSet()
+		{
+			using (Form form = new Form())
+			{
+				exg2antt g = new exg2antt();
+				form.Controls.Add(g);
+				g.DefaultItemHeight = 21;
+				g.HeaderVisible = false;
+				g.SelBackColor = Color.FromArgb(10, 20, 30);
+				g.FilterBarCaption = "only <b>these</b>";
+				g.set_Background(BackgroundPartEnum.exDateHeader, Color.Red);
+				g.set_Description(DescriptionTypeEnum.exFilterBarAll, "(Everything)");
+				g.FilterBarDropDownHeight = 0.75;
+				Assert.Equal(21, g.DefaultItemHeight);
+				Assert.False(g.HeaderVisible);
+				Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), g.SelBackColor.ToArgb());
+				Assert.Equal(ColorTranslator.ToOle(Color.FromArgb(10, 20, 30)), g.SelBackColor32);
+				Assert.Equal("only <b>these</b>", g.FilterBarCaption);
+				Assert.Equal(Color.Red.ToArgb(), g.get_Background(BackgroundPartEnum.exDateHeader).ToArgb());
+				Assert.Equal(0, g.get_Background32(BackgroundPartEnum.exCellButtonUp));
+				Assert.Equal("(Everything)", g.get_Description(DescriptionTypeEnum.exFilterBarAll));
+				Assert.Equal(0.75, g.FilterBarDropDownHeight);
+			}
+		}
+	}
+}
