@@ -34,7 +34,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 				g.BeginUpdate();
 				g.Columns.Add("Task");
 				g.EndUpdate();
-				Assert.Equal(1, g.Columns.Count);
+				Assert.Single(g.Columns);
 				Assert.NotEqual("", g.Version);
 
 				IntPtr before = g.Handle;
