@@ -26,12 +26,25 @@ namespace Example
 			g.DrawGridLines = GridLinesEnum.exHLines;
 			g.BackColorAlternate = Color.FromArgb(240, 240, 255);
 			g.FilterBarCaption = "filtered";
+			foreach (string caption in new string[] { "Task", "Start", "End" })
+			{
+				Column c = g.Columns.Add(caption);
+				c.Width = caption == "Task" ? 160 : 90;
+				c.Alignment = caption == "Task" ? AlignmentEnum.LeftAlignment : AlignmentEnum.CenterAlignment;
+			}
+			Editor kind = g.Columns["Task"].Editor;
+			kind.EditType = EditTypeEnum.DropDownType;
+			kind.AddItem(1, "Design");
+			kind.AddItem(2, "Build");
 			g.EndUpdate();
 			Console.WriteLine("Version: " + g.Version);
 			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
 			Console.WriteLine("DrawGridLines: " + g.DrawGridLines);
 			Console.WriteLine("BackColorAlternate: " + g.BackColorAlternate);
 			Console.WriteLine("FilterBarCaption: " + g.FilterBarCaption);
+			foreach (Column c in g.Columns)
+				Console.WriteLine("Column " + c.Index + ": " + c.Caption + ", width " + c.Width + ", " + c.Alignment);
+			Console.WriteLine("Task editor: " + kind.EditType + ", item 2 is " + kind.get_FindItem(2));
 
 			if (args.Length > 0)
 				form.Shown += delegate { form.BeginInvoke(new MethodInvoker(form.Close)); };
