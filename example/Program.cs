@@ -36,6 +36,18 @@ namespace Example
 			kind.EditType = EditTypeEnum.DropDownType;
 			kind.AddItem(1, "Design");
 			kind.AddItem(2, "Build");
+			g.AddItem += delegate(object sender, int item) { Console.WriteLine("AddItem event: " + g.Items.get_CellCaption(item, 0)); };
+			g.SelectionChanged += delegate(object sender) { Console.WriteLine("SelectionChanged event: " + g.Items.SelectCount + " selected"); };
+			Items items = g.Items;
+			int project = items.AddItem("Project");
+			int design = items.InsertItem(project, "Design");
+			int build = items.InsertItem(project, "Build");
+			items.set_CellValue(design, "Start", new DateTime(2026, 1, 5));
+			items.set_CellValue(design, "End", new DateTime(2026, 1, 9));
+			items.set_CellValue(build, "Start", new DateTime(2026, 1, 12));
+			items.set_CellValue(build, "End", new DateTime(2026, 1, 23));
+			items.set_ExpandItem(project, true);
+			items.set_SelectItem(build, true);
 			g.EndUpdate();
 			Console.WriteLine("Version: " + g.Version);
 			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
@@ -45,6 +57,11 @@ namespace Example
 			foreach (Column c in g.Columns)
 				Console.WriteLine("Column " + c.Index + ": " + c.Caption + ", width " + c.Width + ", " + c.Alignment);
 			Console.WriteLine("Task editor: " + kind.EditType + ", item 2 is " + kind.get_FindItem(2));
+			for (int i = 0; i < items.ItemCount; i++)
+			{
+				int item = items.get_ItemByIndex(i);
+				Console.WriteLine("Item " + items.get_FullPath(item) + ": " + items.get_CellCaption(item, "Start") + " - " + items.get_CellCaption(item, "End"));
+			}
 
 			if (args.Length > 0)
 				form.Shown += delegate { form.BeginInvoke(new MethodInvoker(form.Close)); };
