@@ -48,6 +48,15 @@ namespace Example
 			items.set_CellValue(build, "End", new DateTime(2026, 1, 23));
 			items.set_ExpandItem(project, true);
 			items.set_SelectItem(build, true);
+			Chart chart = g.Chart;
+			chart.FirstVisibleDate = new DateTime(2026, 1, 1);
+			chart.set_PaneWidth(false, 340);
+			chart.LevelCount = 2;
+			chart.get_Level(0).Label = "<%mmmm%> <%yyyy%>";
+			chart.get_Level(1).Label = "<%d%>";
+			Bar work = chart.Bars.Add("Work");
+			work.Color = Color.SteelBlue;
+			work.Pattern = PatternEnum.exPatternSolid;
 			g.EndUpdate();
 			Console.WriteLine("Version: " + g.Version);
 			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
@@ -57,6 +66,8 @@ namespace Example
 			foreach (Column c in g.Columns)
 				Console.WriteLine("Column " + c.Index + ": " + c.Caption + ", width " + c.Width + ", " + c.Alignment);
 			Console.WriteLine("Task editor: " + kind.EditType + ", item 2 is " + kind.get_FindItem(2));
+			Console.WriteLine("Chart: from " + chart.FirstVisibleDate.ToShortDateString() + ", pane " + chart.PaneWidthLeft + ", " + chart.LevelCount + " levels, top level " + chart.get_Level(0).Label);
+			Console.WriteLine("Bar type " + work.Name + ": " + work.Color.Name + ", " + work.Pattern);
 			for (int i = 0; i < items.ItemCount; i++)
 			{
 				int item = items.get_ItemByIndex(i);

@@ -160,7 +160,7 @@ namespace selrebex.EXG2ANTTLib
 		/// Removes a custom shape corner.
         /// </summary>
 		[Description("Removes a custom shape corner.")]		
-		public virtual void AddShapeCorner(Int32 Key)
+		public virtual void RemoveShapeCorner(Int32 Key)
 		{
 			WBars(m_nHandle, 8, Key, null);
 		}

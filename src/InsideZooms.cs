@@ -188,7 +188,7 @@ namespace selrebex.EXG2ANTTLib
 		/// </summary>
 		/// <param name="Index">The index of the element to remove.</param>
 		[Description("Removes the element at the specified index of the collection.")]
-		internal void RemoveAt(int Index)
+		public new void RemoveAt(int Index)
 		{
 			// Throws ArgumentOutOfRangeException for an index outside the list, before any native
 			// call.
