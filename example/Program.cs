@@ -57,6 +57,9 @@ namespace Example
 			Bar work = chart.Bars.Add("Work");
 			work.Color = Color.SteelBlue;
 			work.Pattern = PatternEnum.exPatternSolid;
+			items.AddBar(design, "Work", new DateTime(2026, 1, 5), new DateTime(2026, 1, 9), "d");
+			items.AddBar(build, "Work", new DateTime(2026, 1, 12), new DateTime(2026, 1, 23), "b");
+			items.AddLink("design-build", design, "d", build, "b");
 			g.EndUpdate();
 			Console.WriteLine("Version: " + g.Version);
 			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
@@ -68,6 +71,8 @@ namespace Example
 			Console.WriteLine("Task editor: " + kind.EditType + ", item 2 is " + kind.get_FindItem(2));
 			Console.WriteLine("Chart: from " + chart.FirstVisibleDate.ToShortDateString() + ", pane " + chart.PaneWidthLeft + ", " + chart.LevelCount + " levels, top level " + chart.get_Level(0).Label);
 			Console.WriteLine("Bar type " + work.Name + ": " + work.Color.Name + ", " + work.Pattern);
+			Console.WriteLine("Bar b of Build: " + items.get_BarStart(build, "b").ToShortDateString() + " - " + items.get_BarEnd(build, "b").ToShortDateString() + ", " + items.get_BarDuration(build, "b") + " days");
+			Console.WriteLine("Link design-build: from " + items.get_CellCaption(items.get_LinkStartItem("design-build"), 0) + " to " + items.get_CellCaption(items.get_LinkEndItem("design-build"), 0));
 			for (int i = 0; i < items.ItemCount; i++)
 			{
 				int item = items.get_ItemByIndex(i);
