@@ -60,6 +60,13 @@ namespace Example
 			items.AddBar(design, "Work", new DateTime(2026, 1, 5), new DateTime(2026, 1, 9), "d");
 			items.AddBar(build, "Work", new DateTime(2026, 1, 12), new DateTime(2026, 1, 23), "b");
 			items.AddLink("design-build", design, "d", build, "b");
+			ConditionalFormat late = g.ConditionalFormats.Add("%2 > #1/10/2026#", "late");
+			late.Bold = true;
+			Column task = g.Columns["Task"];
+			task.DisplayFilterButton = true;
+			task.FilterType = FilterTypeEnum.exPattern;
+			task.Filter = "*i*";
+			g.ApplyFilter();
 			g.EndUpdate();
 			Console.WriteLine("Version: " + g.Version);
 			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
@@ -73,10 +80,12 @@ namespace Example
 			Console.WriteLine("Bar type " + work.Name + ": " + work.Color.Name + ", " + work.Pattern);
 			Console.WriteLine("Bar b of Build: " + items.get_BarStart(build, "b").ToShortDateString() + " - " + items.get_BarEnd(build, "b").ToShortDateString() + ", " + items.get_BarDuration(build, "b") + " days");
 			Console.WriteLine("Link design-build: from " + items.get_CellCaption(items.get_LinkStartItem("design-build"), 0) + " to " + items.get_CellCaption(items.get_LinkEndItem("design-build"), 0));
+			Console.WriteLine("Conditional format " + late.Key + ": " + late.Expression + ", bold " + late.Bold + ", valid " + late.Valid);
+			Console.WriteLine("Filter on Task: " + task.FilterType + " " + task.Filter);
 			for (int i = 0; i < items.ItemCount; i++)
 			{
 				int item = items.get_ItemByIndex(i);
-				Console.WriteLine("Item " + items.get_FullPath(item) + ": " + items.get_CellCaption(item, "Start") + " - " + items.get_CellCaption(item, "End"));
+				Console.WriteLine("Item " + items.get_FullPath(item) + ": " + items.get_CellCaption(item, "Start") + " - " + items.get_CellCaption(item, "End") + (items.get_ItemFiltered(item) ? " (filtered out)" : ""));
 			}
 
 			if (args.Length > 0)

@@ -170,7 +170,7 @@ namespace selrebex.EXG2ANTTLib
 			{
 				// The font travels across the boundary as an HFONT handle. Here it is rebuilt into
 				// a managed Font from that handle.
-				get { object retVal= null; WCFmtGVar(m_nHandle, 10, ref retVal); return System.Drawing.Font.FromHfont((System.IntPtr)retVal); }
+				get { object retVal= null; WCFmtGVar(m_nHandle, 10, ref retVal); return System.Drawing.Font.FromHfont(new System.IntPtr((int)retVal)); }
 				// A new HFONT is created from the Font and sent as a 32-bit integer.
 				set { WCFmtSVar(m_nHandle, 10, value.ToHfont().ToInt32()); }
 			}
@@ -247,24 +247,32 @@ namespace selrebex.EXG2ANTTLib
 			}
 		}
 		/// <summary>
-		/// The native clear (ID 4) runs whenever the managed list is cleared, so Clear() empties
-		/// both sides.
+		/// Non-zero while refresh() rebuilds the list, so clearing then does not also clear the
+		/// native formats.
+		/// </summary>
+		protected int m_nRefresh;
+		/// <summary>
+		/// A user Clear() also runs the native clear (ID 4), so it empties both sides; a Clear()
+		/// run from refresh() must not, or the rebuild would find no formats.
 		/// </summary>
 		protected override void OnClearComplete()
 		{
-			WCFmts(m_nHandle, 4, null, null);
+			if (m_nRefresh == 0)
+				WCFmts(m_nHandle, 4, null, null);
 			base.OnClearComplete ();
 		}
 		internal void refresh()
 		{
+			m_nRefresh++;
 			// Clearing first drops any stale wrappers before the list is rebuilt.
 			Clear();
 			// The native count is re-read on every pass of the loop.
 			for (int i = 0; i < WCFmts(m_nHandle, 1, null, null);i++) 
 			{
-				ConditionalFormat format = new ConditionalFormat((System.IntPtr)WCFmts(m_nHandle, 0, 1, null));
+				ConditionalFormat format = new ConditionalFormat((System.IntPtr)WCFmts(m_nHandle, 0, i, null));
 				this.List.Add(format);
 			}
+			m_nRefresh--;
 		}
 
 		/// <summary>

@@ -202,7 +202,7 @@ static Val obj_val(MonoObject *o, void *disp)
 	const char *n;
 	if (!o) return v;
 	n = mono_class_get_name(mono_object_get_class(o));
-	void *u = mono_object_unbox(o);
+	void *u = mono_class_is_valuetype(mono_object_get_class(o)) ? mono_object_unbox(o) : NULL;
 	if (!strcmp(n, "Int32")) v = VI(*(int32_t *)u);
 	else if (!strcmp(n, "Int16")) { v = VI(*(int16_t *)u); v.vt = VT_I2; }
 	else if (!strcmp(n, "Byte")) v = VI(*(uint8_t *)u);
@@ -1896,7 +1896,7 @@ EXPORT int WAppInt(intptr_t h, int id, int prop, VARIANT v)
 	Val x = vin(&v);
 	int i, r = 0;
 	if (o) {
-		if (id == 1) { pset(&o->p, kf("skin%d", prop, 0, 0), x); r = 1; }
+		if (id == 1) { if ((r = x.vt != VT_EMPTY && !(x.vt == VT_BSTR && !*x.s))) pset(&o->p, kf("skin%d", prop, 0, 0), x); }
 		else if (id == 2) pdel(&o->p, kf("skin%d", prop, 0, 0));
 		else if (id == 3) for (i = o->p.n - 1; i >= 0; i--) pdel(&o->p, o->p.a[i].k);
 	}
