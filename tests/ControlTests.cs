@@ -22,9 +22,13 @@ namespace selrebex.EXG2ANTTLib.Tests
 		{
 			using (Form form = new Form())
 			{
+				exg2antt.RuntimeKey = "not a key";
 				Recreatable g = new Recreatable();
 				form.Controls.Add(g);
 				form.Show();
+				g.Size = new Size(300, 200);
+				g.Focus();
+				g.Refresh();
 				Assert.True(g.IsHandleCreated);
 				Assert.NotNull(g.Columns);
 				Assert.NotNull(g.Items);
@@ -61,6 +65,9 @@ namespace selrebex.EXG2ANTTLib.Tests
 				g.set_Background(BackgroundPartEnum.exDateHeader, Color.Red);
 				g.set_Description(DescriptionTypeEnum.exFilterBarAll, "(Everything)");
 				g.FilterBarDropDownHeight = 0.75;
+				g.set_ScrollPartVisible(ScrollBarEnum.exHScroll, ScrollPartEnum.exLeftB1Part, true);
+				g.set_ScrollPartCaption(ScrollBarEnum.exHScroll, ScrollPartEnum.exLeftB1Part, "<");
+				g.set_ScrollThumbSize(ScrollBarEnum.exVScroll, 12);
 				Assert.Equal(21, g.DefaultItemHeight);
 				Assert.False(g.HeaderVisible);
 				Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), g.SelBackColor.ToArgb());
@@ -70,6 +77,12 @@ namespace selrebex.EXG2ANTTLib.Tests
 				Assert.Equal(0, g.get_Background32(BackgroundPartEnum.exCellButtonUp));
 				Assert.Equal("(Everything)", g.get_Description(DescriptionTypeEnum.exFilterBarAll));
 				Assert.Equal(0.75, g.FilterBarDropDownHeight);
+				Assert.True(g.get_ScrollPartVisible(ScrollBarEnum.exHScroll, ScrollPartEnum.exLeftB1Part));
+				Assert.False(g.get_ScrollPartVisible(ScrollBarEnum.exVScroll, ScrollPartEnum.exLeftB1Part));
+				Assert.Equal("<", g.get_ScrollPartCaption(ScrollBarEnum.exHScroll, ScrollPartEnum.exLeftB1Part));
+				Assert.Equal("", g.get_ScrollPartCaption(ScrollBarEnum.exHScroll, ScrollPartEnum.exLeftB2Part));
+				Assert.Equal(12, g.get_ScrollThumbSize(ScrollBarEnum.exVScroll));
+				Assert.NotNull(g.get_ScrollFont(ScrollBarEnum.exVScroll));
 			}
 		}
 	}

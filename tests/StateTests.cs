@@ -153,6 +153,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			items.AddBar(b, "Work", new DateTime(2026, 4, 3), new DateTime(2026, 4, 8), "y");
 			items.AddLink("L", a, "x", b, "y");
 			g.ConditionalFormats.Add("%1 > 5", "k").Bold = true;
+			g.ConditionalFormats.Add("%1 < 1");
 			g.HeaderHeight = 33;
 			Assert.True(g.SaveXML(file));
 
@@ -179,9 +180,10 @@ namespace selrebex.EXG2ANTTLib.Tests
 				Assert.Equal(5.0, it.get_BarDuration(b2, "y"));
 				Assert.Equal(a2, it.get_LinkStartItem("L"));
 				Assert.Equal(b2, it.get_LinkEndItem("L"));
-				Assert.Single(h.ConditionalFormats);
+				Assert.Equal(2, h.ConditionalFormats.Count);
 				Assert.True(h.ConditionalFormats["k"].Bold);
 				Assert.Equal("%1 > 5", h.ConditionalFormats[0].Expression);
+				Assert.Equal("%1 < 1", h.ConditionalFormats[1].Expression);
 				Assert.Single(h.Chart.Bars);
 				Assert.Equal(PatternEnum.exPatternDot, h.Chart.Bars["Work"].Pattern);
 				Assert.Equal(new DateTime(2026, 4, 1), h.Chart.FirstVisibleDate);
