@@ -56,6 +56,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(Color.Yellow.ToArgb(), big.BackColor.ToArgb());
 			Assert.Equal((FormatApplyToEnum)1, big.ApplyTo);
 			Assert.True(big.Valid);
+			Assert.NotNull(big.Font);
 			big.ClearBackColor();
 			Assert.Equal(0, big.BackColor32);
 
