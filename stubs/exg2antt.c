@@ -665,6 +665,30 @@ static int colidx(Ctl *c, Val v)
 static int ncols(Ctl *c) { Obj *l = O(c->cols, T_COLS); return l ? l->kids.n : 0; }
 
 static void sort_items(Ctl *c, int parent, int col, int asc, int deep);
+/* A removed column takes its cells with it; the cells of the columns after it move up one place. */
+static void cells_drop(int ctl, int col)
+{
+	int h, i, j, n;
+	char k[96];
+	for (h = 1; h < ntab; h++) {
+		Obj *o = tab[h];
+		if (!o || o->ctl != ctl || (o->type != T_ITEM && o->type != T_CELL)) continue;
+		if (o->type == T_CELL) { if (!o->parent && o->b > col) o->b--; continue; }
+		for (i = 0; i < o->p.n; i++) {
+			Prop *p = &o->p.a[i];
+			if (sscanf(p->k, "c%d.%n", &j, &n) == 1 && n > 0 && j == col) { pdel(&o->p, p->k); i--; }
+			else if (sscanf(p->k, "cell%d%n", &j, &n) == 1 && !p->k[n] && j == col) { pdel(&o->p, p->k); i--; }
+		}
+		for (i = 0; i < o->p.n; i++) {
+			Prop *p = &o->p.a[i];
+			if (sscanf(p->k, "c%d.%n", &j, &n) == 1 && n > 0 && j > col) snprintf(k, sizeof k, "c%d.%s", j - 1, p->k + n);
+			else if (sscanf(p->k, "cell%d%n", &j, &n) == 1 && !p->k[n] && j > col) snprintf(k, sizeof k, "cell%d", j - 1);
+			else continue;
+			free(p->k);
+			p->k = strdup(k);
+		}
+	}
+}
 
 EXPORT int WLCols(intptr_t h, int id, intptr_t p1)
 {
@@ -682,10 +706,10 @@ EXPORT int WLCols(intptr_t h, int id, intptr_t p1)
 	case 3:
 		if (lfind(&l->kids, (int)p1) < 0) return 0;
 		fire1(l->ctl, 8, (int)p1);
-		ldel(&l->kids, (int)p1);
+		if ((i = lfind(&l->kids, (int)p1)) >= 0) { cells_drop(l->ctl, i); ldel(&l->kids, (int)p1); }
 		return 1;
 	case 4:
-		while (l->kids.n) { x = l->kids.a[l->kids.n - 1]; fire1(l->ctl, 8, x); ldel(&l->kids, x); }
+		while (l->kids.n) { x = l->kids.a[l->kids.n - 1]; fire1(l->ctl, 8, x); if (lfind(&l->kids, x) >= 0) { cells_drop(l->ctl, l->kids.n - 1); ldel(&l->kids, x); } }
 		return 0;
 	case 5:
 		for (i = 0; i < l->kids.n; i++) if (pint(&tab[l->kids.a[i]]->p, "I45", i) == p1) return l->kids.a[i];
@@ -903,6 +927,7 @@ static void item_remove(Ctl *c, int item)
 	if (!(o = IT(item))) return;
 	while (o->kids.n) item_remove(c, o->kids.a[o->kids.n - 1]);
 	links_of_item(c, item, NULL);
+	while (o->more.n) { tab[o->more.a[0]]->type = 0; ldel(&o->more, o->more.a[0]); }
 	ldel(kidsof(c, o->parent), item);
 	o->type = 0;
 }

@@ -74,6 +74,18 @@ namespace selrebex.EXG2ANTTLib.Tests
 		}
 
 		[Fact]
+		public void ARemovedColumnTakesItsCells()
+		{
+			g.Columns.Add("A");
+			g.Columns.Add("B");
+			int item = g.Items.AddItem("a");
+			g.Items.set_CellValue(item, "B", "b");
+			g.Columns.Remove("A");
+			Assert.Equal("b", g.Items.get_CellCaption(item, 0));
+			Assert.Equal("", g.Items.get_CellCaption(item, 1));
+		}
+
+		[Fact]
 		public void ClearEmptiesTheNativeListToo()
 		{
 			g.Columns.Add("A");
