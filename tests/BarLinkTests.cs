@@ -9,17 +9,14 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// <summary>
 	/// Job 7 (bars on items) and job 8 (links between bars), and the rules they rest on.
 	/// </summary>
-	public class BarLinkTests : IDisposable
+	public class BarLinkTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 		readonly Items items;
 		readonly int a, b;
 		static readonly DateTime d1 = new DateTime(2026, 2, 2), d2 = new DateTime(2026, 2, 6), d3 = new DateTime(2026, 2, 9);
 
 		public BarLinkTests()
 		{
-			g = Stub.Control(form);
 			g.Columns.Add("Task");
 			g.Chart.Bars.Add("Task");
 			g.Chart.Bars.Add("Milestone");
@@ -27,7 +24,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			a = items.AddItem("A");
 			b = items.AddItem("B");
 		}
-		public void Dispose() { form.Dispose(); }
 
 		[Fact]
 		public void BarsAreAddedReadMovedEnumeratedAndRemoved()

@@ -9,14 +9,11 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// <summary>
 	/// Job 9 (time scale), job 10 (bar types) and job 11 (inside zooms), and the rules they rest on.
 	/// </summary>
-	public class ChartTests : IDisposable
+	public class ChartTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 		readonly Chart chart;
 
-		public ChartTests() { g = Stub.Control(form); chart = g.Chart; }
-		public void Dispose() { form.Dispose(); }
+		public ChartTests() { chart = g.Chart; }
 
 		[Fact]
 		public void TheTimeScaleKeepsDatesLevelsAndNonworkingDays()

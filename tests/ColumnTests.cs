@@ -8,13 +8,9 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// <summary>
 	/// Job 3 (columns) and job 4 (cell editors), and the rules they rest on.
 	/// </summary>
-	public class ColumnTests : IDisposable
+	public class ColumnTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 
-		public ColumnTests() { g = Stub.Control(form); }
-		public void Dispose() { form.Dispose(); }
 
 		[Fact]
 		public void ColumnsAreAddedFoundChangedAndRemoved()

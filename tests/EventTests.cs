@@ -10,13 +10,9 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// Job 16: the control's events reach their handlers with their arguments, and what a handler
 	/// writes back reaches the native side. One test for each kind of slot handling.
 	/// </summary>
-	public class EventTests : IDisposable
+	public class EventTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 
-		public EventTests() { g = Stub.Control(form); }
-		public void Dispose() { form.Dispose(); }
 
 		[Fact]
 		public void EventsWithoutArgumentsReachTheirHandlers()

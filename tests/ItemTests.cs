@@ -8,20 +8,16 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// <summary>
 	/// Job 5 (items and cells) and job 6 (expand, select and focus), and the rules they rest on.
 	/// </summary>
-	public class ItemTests : IDisposable
+	public class ItemTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 		readonly Items items;
 
 		public ItemTests()
 		{
-			g = Stub.Control(form);
 			g.Columns.Add("Task");
 			g.Columns.Add("Hours");
 			items = g.Items;
 		}
-		public void Dispose() { form.Dispose(); }
 
 		[Fact]
 		public void ItemsFormATreeWithCells()

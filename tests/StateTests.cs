@@ -11,20 +11,16 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// Job 12 (conditional formats), job 13 (skins), job 14 (filter and sort) and job 15 (save and
 	/// load), and the rules they rest on.
 	/// </summary>
-	public class StateTests : IDisposable
+	public class StateTests : OnAForm
 	{
-		readonly Form form = new Form();
-		readonly exg2antt g;
 		readonly Items items;
 
 		public StateTests()
 		{
-			g = Stub.Control(form);
 			g.Columns.Add("Task");
 			g.Columns.Add("Hours");
 			items = g.Items;
 		}
-		public void Dispose() { form.Dispose(); }
 
 		int Add(string task, object hours)
 		{

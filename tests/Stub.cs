@@ -10,6 +10,18 @@ namespace selrebex.EXG2ANTTLib.Tests
 	/// Test helpers: a control on a shown form, and the stand-in's extra export that fires the events
 	/// a person's mouse or keys would cause.
 	/// </summary>
+	/// <summary>
+	/// A test class's control, on a shown form that each test disposes.
+	/// </summary>
+	public abstract class OnAForm : IDisposable
+	{
+		protected readonly Form form = new Form();
+		protected readonly exg2antt g;
+
+		protected OnAForm() { g = Stub.Control(form); }
+		public void Dispose() { form.Dispose(); }
+	}
+
 	static class Stub
 	{
 		[DllImport("exg2antt.net")] static extern void StubSlot(int i, [MarshalAs(UnmanagedType.Struct)] object v);
