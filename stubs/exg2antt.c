@@ -297,7 +297,7 @@ static Val vas(Val v, int vt)
 /* ---------------------------------------------------------------- the handle table */
 
 typedef struct { char *k; Val v; } Prop;
-typedef struct { int n, cap; Prop *a; } Props;
+typedef struct { int n, cap; Prop *a; int kind; } Props; /* kind: the owner's type, for its starting values */
 typedef struct { int n, cap; int *a; } List;
 
 enum { T_CTL = 1, T_COLS, T_COL, T_ITEMS, T_ITEM, T_CELL, T_CHART, T_BARS, T_BAR, T_LEVEL, T_IZS, T_IZ, T_IZF, T_APP,
@@ -327,7 +327,7 @@ static int onew(int type, int ctl, int parent)
 {
 	if (ntab >= captab) { captab = captab ? captab * 2 : 256; tab = realloc(tab, captab * sizeof *tab); }
 	tab[ntab] = calloc(1, sizeof(Obj));
-	tab[ntab]->type = type; tab[ntab]->ctl = ctl; tab[ntab]->parent = parent;
+	tab[ntab]->type = tab[ntab]->p.kind = type; tab[ntab]->ctl = ctl; tab[ntab]->parent = parent;
 	return ntab++;
 }
 static void lins(List *l, int at, int x)
@@ -354,9 +354,81 @@ static void pdel(Props *p, const char *k)
 	for (i = 0; i < p->n; i++) if (!strcmp(p->a[i].k, k)) { free(p->a[i].k); vfree(&p->a[i].v); p->a[i] = p->a[--p->n]; return; }
 }
 static void pclear(Props *p) { while (p->n) pdel(p, p->a[0].k); }
-static Val pget(Props *p, const char *k, int vt) { Val *v = pfind(p, k); return vas(v ? *v : VE, v ? vt : VT_EMPTY); }
-static Val pgetd(Props *p, const char *k, int vt) { Val *v = pfind(p, k); return vas(v ? *v : VE, vt); }
-static int pint(Props *p, const char *k, int def) { Val *v = pfind(p, k); return v ? vint(*v) : def; }
+/* The starting values that src/ declares ([DefaultValue], or a comment) for what was never set, by
+   object kind and the key its getter reads; colours as OLE values. 0, false and "" are not listed. */
+static const struct { int kind; const char *k; int vt; double n; const char *s; } defaults[] = {
+	{ T_CTL, "L1", VT_BOOL, 1 }, { T_CTL, "L2", VT_BOOL, 1 }, { T_CTL, "L6", VT_I4, -2147483643 },
+	{ T_CTL, "L7", VT_I4, -2147483640 }, { T_CTL, "L4", VT_BOOL, 1 }, { T_CTL, "L8", VT_I4, 3 },
+	{ T_CTL, "L15", VT_I4, -1 }, { T_CTL, "L17", VT_BOOL, 1 }, { T_CTL, "L18", VT_BOOL, 1 }, { T_CTL, "L22", VT_I4, -1 },
+	{ T_CTL, "L23", VT_I4, -1 }, { T_CTL, "L25", VT_I4, -1 }, { T_CTL, "L24", VT_I4, 22 }, { T_CTL, "L31", VT_BOOL, 1 },
+	{ T_CTL, "L34", VT_I4, -2147483634 }, { T_CTL, "L35", VT_I4, -2147483635 }, { T_CTL, "L41", VT_I4, 48 },
+	{ T_CTL, "L45", VT_I4, -2147483633 }, { T_CTL, "L46", VT_I4, -2147483640 }, { T_CTL, "L48", VT_I4, -1 },
+	{ T_CTL, "L49", VT_I4, -2147483640 }, { T_CTL, "L50", VT_I4, -2147483633 }, { T_CTL, "D73", VT_R8, 0.5 },
+	{ T_CTL, "L58", VT_BOOL, 1 }, { T_CTL, "L59", VT_I4, 18 },
+	{ T_CTL, "S60.0", VT_BSTR, 0, "abcdefghijklmnopqrstuvwxyzüéâäàåçêëèïîìôöòûùáíóúñ" },
+	{ T_CTL, "S61.0", VT_BSTR, 0, "ABCDEFGHIJKLMNOPQRSTUVWXYZÜÉÂÄÀÅÇÊËÈÏÎÌÔÖÒÛÙÁÍÓÚÑ" }, { T_CTL, "L62", VT_BOOL, 1 },
+	{ T_CTL, "L65", VT_I4, 500 }, { T_CTL, "L66", VT_I4, 5000 }, { T_CTL, "L67", VT_I4, 196 }, { T_CTL, "L68", VT_I4, 3 },
+	{ T_CTL, "L69", VT_I4, -2147483632 }, { T_CTL, "L77", VT_BOOL, 1 }, { T_CTL, "L79", VT_I4, -2147483633 },
+	{ T_CTL, "L81", VT_I4, 48 }, { T_CTL, "L82", VT_BOOL, 1 },
+	{ T_CTL, "S85.0", VT_BSTR, 0, "Drag a <b>column</b> header here to sort by that column." },
+	{ T_CTL, "L86", VT_I4, -2147483632 }, { T_CTL, "L87", VT_I4, -2147483632 }, { T_CTL, "L88", VT_I4, -2147483633 },
+	{ T_CTL, "L89", VT_I4, 18 }, { T_CTL, "L90", VT_I4, -96 }, { T_CTL, "L91", VT_BOOL, 1 },
+	{ T_CTL, "L100", VT_BOOL, 1 }, { T_CTL, "L106", VT_I4, 16737585 }, { T_CTL, "L109", VT_BOOL, 1 },
+	{ T_CTL, "L125", VT_I4, -1 }, { T_CTL, "L126", VT_I4, -1 }, { T_CTL, "L127", VT_I4, -1 },
+	{ T_CTL, "L128", VT_I4, -1 }, { T_CTL, "L139", VT_BOOL, 1 }, { T_CTL, "L140", VT_I4, 16777215 },
+	{ T_CTL, "L143", VT_BOOL, 1 },
+	{ T_COL, "I2", VT_I4, 64 }, { T_COL, "I3", VT_BOOL, 1 }, { T_COL, "I5", VT_BOOL, 1 }, { T_COL, "I11", VT_BOOL, 1 },
+	{ T_COL, "I14", VT_BOOL, 1 }, { T_COL, "I15", VT_BOOL, 1 }, { T_COL, "I21", VT_I4, -1 }, { T_COL, "I30", VT_BOOL, 1 },
+	{ T_COL, "V43.0", VT_R8, 1.0 }, { T_COL, "I44", VT_BOOL, 1 }, { T_COL, "I45", VT_I4, -1 },
+	{ T_EDT, "I6", VT_I4, 95 }, { T_EDT, "I7", VT_I4, 6 }, { T_EDT, "I8", VT_I4, 7 }, { T_EDT, "I17", VT_I4, -1 },
+	{ T_EDT, "I18", VT_I4, 164 }, { T_EDT, "I20", VT_BOOL, 1 }, { T_EDT, "I21", VT_I4, 13 },
+	{ T_CHART, "I1", VT_I4, 1 }, { T_CHART, "I4", VT_I4, 48 }, { T_CHART, "I5", VT_I4, -2147483643 },
+	{ T_CHART, "I6", VT_I4, -2147483640 }, { T_CHART, "I7", VT_I4, -2147483644 }, { T_CHART, "I8", VT_I4, -2147483640 },
+	{ T_CHART, "I9", VT_I4, 18 }, { T_CHART, "I10", VT_I4, -1 },
+	{ T_CHART, "S12.0", VT_BSTR, 0, "Sunday Monday Tuesday Wednesday Thursday Friday Saturday" },
+	{ T_CHART, "S13.0", VT_BSTR, 0, "January February March April May June July August September October November December" },
+	{ T_CHART, "S14.0", VT_BSTR, 0, "AM PM" }, { T_CHART, "I16", VT_BOOL, 1 },
+	{ T_CHART, "S17.0", VT_BSTR, 0, "  <%ddd%> <%m%>/<%d%>/<%yyyy%>  " }, { T_CHART, "I20", VT_BOOL, 1 },
+	{ T_CHART, "I23", VT_I4, -2147483635 }, { T_CHART, "I28", VT_I4, 4096 }, { T_CHART, "I31", VT_I4, 65 },
+	{ T_CHART, "I32", VT_I4, 2 }, { T_CHART, "I33", VT_I4, 12632256 }, { T_CHART, "I35", VT_BOOL, 1 },
+	{ T_CHART, "I37", VT_I4, 24 }, { T_CHART, "I38", VT_I4, -2147483643 }, { T_CHART, "I39", VT_I4, 16763904 },
+	{ T_CHART, "S40.0", VT_BSTR, 0, "  <%ddd%> <%m%>/<%d%>/<%yyyy%>  " }, { T_CHART, "I41", VT_I4, -1 },
+	{ T_CHART, "I42", VT_BOOL, 1 }, { T_CHART, "I44", VT_I4, 255 }, { T_CHART, "I45", VT_I4, 1 },
+	{ T_CHART, "I46", VT_I4, -1 }, { T_CHART, "I47", VT_BOOL, 1 }, { T_CHART, "I53", VT_BOOL, 1 },
+	{ T_CHART, "I56", VT_I4, 2 }, { T_CHART, "I57", VT_I4, 12632256 }, { T_CHART, "I59", VT_I4, -2147483635 },
+	{ T_CHART, "I62", VT_I4, -1 }, { T_CHART, "I63", VT_I4, -1 },
+	{ T_CHART, "S64.0", VT_BSTR, 0, "Year|½Year|¼Year|Month|Third|Week|Day|Hour|Min|Sec" }, { T_CHART, "I65", VT_I4, 42 },
+	{ T_CHART, "I67", VT_I4, 4096 }, { T_CHART, "I68", VT_I4, 3 }, { T_CHART, "I73", VT_I4, -2147483643 },
+	{ T_CHART, "I75", VT_I4, 4096 }, { T_CHART, "I76", VT_I4, 1 }, { T_CHART, "I78", VT_I4, 16777216 },
+	{ T_CHART, "I79", VT_I4, 1 }, { T_CHART, "I80", VT_I4, 1 }, { T_CHART, "I82", VT_I4, -2147483640 },
+	{ T_CHART, "I83", VT_I4, -2147483643 }, { T_CHART, "I84", VT_BOOL, 1 }, { T_CHART, "I88", VT_I4, 1 },
+	{ T_CHART, "I90", VT_BOOL, 1 }, { T_CHART, "I92", VT_BOOL, 1 }, { T_CHART, "I96", VT_BOOL, 1 },
+	{ T_CHART, "I104", VT_I4, -1 }, { T_CHART, "I106", VT_BOOL, 1 },
+	{ T_LEVEL, "I1", VT_I4, -1 }, { T_LEVEL, "I3", VT_I4, 4096 }, { T_LEVEL, "I4", VT_I4, 1 },
+	{ T_LEVEL, "I5", VT_I4, 1 }, { T_LEVEL, "I7", VT_I4, -2147483644 }, { T_LEVEL, "I11", VT_I4, -2147483632 },
+	{ T_BAR, "V2", VT_I4, 1 }, { T_BAR, "V4", VT_I4, 1 }, { T_BAR, "V14", VT_I4, 255 }, { T_BAR, "V18", VT_I4, 3 },
+	{ T_BAR, "V26", VT_BOOL, 1 },
+	{ T_IZ, "V4", VT_BOOL, 1 }, { T_IZ, "V5", VT_BOOL, 1 },
+	{ T_IZF, "I1", VT_BOOL, 1 }, { T_IZF, "I3", VT_I4, -2147483632 }, { T_IZF, "V7", VT_BSTR, 0, "<%hh%>" },
+	{ T_IZF, "I8", VT_I4, 65536 }, { T_IZF, "I9", VT_I4, 1 }, { T_IZF, "I11", VT_BOOL, 1 },
+	{ T_CF, "V9", VT_BOOL, 1 }, { T_CF, "V11", VT_I4, -1 },
+	{ T_IZS, "width", VT_I4, 128 }, { T_ITEM, "I188", VT_I4, -1 },
+};
+static Val pval(Props *p, const char *k)
+{
+	Val *v = pfind(p, k);
+	int i;
+	if (v) return *v;
+	for (i = 0; i < (int)(sizeof defaults / sizeof *defaults); i++)
+		if (defaults[i].kind == p->kind && !strcmp(defaults[i].k, k)) {
+			Val d = { defaults[i].vt, (long long)defaults[i].n, defaults[i].n, (char *)defaults[i].s, NULL };
+			return d;
+		}
+	return VE;
+}
+static Val pget(Props *p, const char *k, int vt) { Val v = pval(p, k); return vas(v, v.vt == VT_EMPTY ? VT_EMPTY : vt); }
+static Val pgetd(Props *p, const char *k, int vt) { return vas(pval(p, k), vt); }
+static int pint(Props *p, const char *k, int def) { Val v = pval(p, k); return v.vt == VT_EMPTY && !pfind(p, k) ? def : vint(v); }
 static void pint_set(Props *p, const char *k, int x) { pset(p, k, VI(x)); }
 static const char *kf(const char *fmt, int a, int b, int c)
 {
@@ -712,7 +784,7 @@ EXPORT int WLCols(intptr_t h, int id, intptr_t p1)
 		while (l->kids.n) { x = l->kids.a[l->kids.n - 1]; fire1(l->ctl, 8, x); if (lfind(&l->kids, x) >= 0) { cells_drop(l->ctl, l->kids.n - 1); ldel(&l->kids, x); } }
 		return 0;
 	case 5:
-		for (i = 0; i < l->kids.n; i++) if (pint(&tab[l->kids.a[i]]->p, "I45", i) == p1) return l->kids.a[i];
+		for (i = 0; i < l->kids.n; i++) if (pint(&tab[l->kids.a[i]]->p, "I45", 0) == p1) return l->kids.a[i];
 		return 0;
 	}
 	return 0;
@@ -728,7 +800,6 @@ EXPORT int WLColGInt(intptr_t h, int id)
 	switch (id) {
 	case 13: return i;
 	case 12: return pint(&o->p, "I12", i);
-	case 45: return pint(&o->p, "I45", i);
 	case 22: return text_width(C(h), i);
 	case 23: if (!o->a) o->a = onew(T_EDT, o->ctl, (int)h); return o->a;
 	}
@@ -779,7 +850,7 @@ static void eitem_remove(Obj *e, Val v)
 		if (p && veq(*p, v)) { eitem_remove(e, tab[e->kids.a[i]]->v); i = -1; }
 	}
 }
-EXPORT int WEdtGInt(intptr_t h, int id) { Obj *e = O(h, T_EDT); return e ? pint(&e->p, kf("I%d", id, 0, 0), id == 6 ? 95 : 0) : 0; }
+EXPORT int WEdtGInt(intptr_t h, int id) { Obj *e = O(h, T_EDT); return e ? pint(&e->p, kf("I%d", id, 0, 0), 0) : 0; }
 EXPORT void WEdtSInt(intptr_t h, int id, int v) { Obj *e = O(h, T_EDT); if (e) pint_set(&e->p, kf("I%d", id, 0, 0), v); }
 EXPORT void WEdtGVar(intptr_t h, int id, VARIANT p1, VARIANT *r)
 {
@@ -1627,9 +1698,9 @@ static double next_date(double d, int unit, int count)
 	if (day > month_days(y, m)) day = month_days(y, m);
 	return oa_make(y, m, day, frac);
 }
-static const char *word(const char *list, int i, const char *def, char *o, int n)
+static const char *word(const char *list, int i, char *o, int n)
 {
-	const char *p = list && *list ? list : def, *e;
+	const char *p = list ? list : "", *e;
 	while (i-- > 0 && (p = strchr(p, ' '))) p++;
 	if (!p) p = "";
 	e = strchr(p, ' ');
@@ -1639,11 +1710,9 @@ static const char *word(const char *list, int i, const char *def, char *o, int n
 /* FormatDate: <%yyyy%> <%yy%> <%mmmm%> <%mmm%> <%mm%> <%m%> <%dddd%> <%ddd%> <%dd%> <%d%> <%hh%> <%h%> <%nn%> <%n%> <%ss%> <%s%>. */
 static void format_date(Props *cp, double d, const char *f, char *o, int n)
 {
-	static const char *M = "January February March April May June July August September October November December";
-	static const char *W = "Sunday Monday Tuesday Wednesday Thursday Friday Saturday";
 	int y, m, day, hh, mi, ss;
 	char w[64], *q = o;
-	Val *mn = pfind(cp, "S13.0"), *wd = pfind(cp, "S12.0");
+	Val mn = pgetd(cp, "S13.0", VT_BSTR), wd = pgetd(cp, "S12.0", VT_BSTR);
 	oa_split(d, &y, &m, &day, &hh, &mi, &ss);
 	while (*f && q - o < n - 64) {
 		const char *e = !strncmp(f, "<%", 2) ? strstr(f + 2, "%>") : NULL;
@@ -1652,12 +1721,12 @@ static void format_date(Props *cp, double d, const char *f, char *o, int n)
 		snprintf(tk, sizeof tk, "%.*s", (int)(e - f - 2), f + 2);
 		if (!strcmp(tk, "yyyy")) q += sprintf(q, "%d", y);
 		else if (!strcmp(tk, "yy")) q += sprintf(q, "%02d", y % 100);
-		else if (!strcmp(tk, "mmmm")) q += sprintf(q, "%s", word(mn ? mn->s : NULL, m - 1, M, w, sizeof w));
-		else if (!strcmp(tk, "mmm")) q += sprintf(q, "%.3s", word(mn ? mn->s : NULL, m - 1, M, w, sizeof w));
+		else if (!strcmp(tk, "mmmm")) q += sprintf(q, "%s", word(mn.s, m - 1, w, sizeof w));
+		else if (!strcmp(tk, "mmm")) q += sprintf(q, "%.3s", word(mn.s, m - 1, w, sizeof w));
 		else if (!strcmp(tk, "mm")) q += sprintf(q, "%02d", m);
 		else if (!strcmp(tk, "m")) q += sprintf(q, "%d", m);
-		else if (!strcmp(tk, "dddd")) q += sprintf(q, "%s", word(wd ? wd->s : NULL, oa_weekday(d), W, w, sizeof w));
-		else if (!strcmp(tk, "ddd")) q += sprintf(q, "%.3s", word(wd ? wd->s : NULL, oa_weekday(d), W, w, sizeof w));
+		else if (!strcmp(tk, "dddd")) q += sprintf(q, "%s", word(wd.s, oa_weekday(d), w, sizeof w));
+		else if (!strcmp(tk, "ddd")) q += sprintf(q, "%.3s", word(wd.s, oa_weekday(d), w, sizeof w));
 		else if (!strcmp(tk, "dd")) q += sprintf(q, "%02d", day);
 		else if (!strcmp(tk, "d")) q += sprintf(q, "%d", day);
 		else if (!strcmp(tk, "hh")) q += sprintf(q, "%02d", hh);
@@ -1698,7 +1767,6 @@ EXPORT int WCGInt(intptr_t h, int id)
 	case 94: return c->izf;
 	case 95: return c->izs;
 	case 98: case 99: return 0;
-	case 28: return pint(&ch->p, "I28", 4096); /* the stand-in counts in days until a unit is set */
 	}
 	return pint(&ch->p, kf("I%d", id, 0, 0), 0);
 }
@@ -1734,7 +1802,7 @@ EXPORT void WCGVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	case 85: case 86: vout(r, pfind(&ch->p, kf("V%d", id, 0, 0)) ? pget(&ch->p, kf("V%d", id, 0, 0), 0) : VT(first_date(ch))); break;
 	case 87:
 		if (vnum(a) && vnum(b)) {
-			int unit = pint(&ch->p, "I28", 4096);
+			int unit = pint(&ch->p, "I28", 0);
 			double d = vdbl(a);
 			for (n = 0; d < vdbl(b) && n < 100000; n++) d = next_date(d, unit, 1);
 			vout(r, VI(n));
@@ -1902,7 +1970,7 @@ EXPORT void WIZoomGVar(intptr_t h, int id, VARIANT *r)
 	switch (id) {
 	case 1: vout(r, VT(z->d1)); break;
 	case 2: vout(r, VT(z->d2)); break;
-	case 3: vout(r, pgetd(&z->p, "V3", VT_I4)); break;
+	case 3: vout(r, pfind(&z->p, "V3") ? pgetd(&z->p, "V3", VT_I4) : VI(pint(&tab[z->parent]->p, "width", 0))); break; /* else the zooms' DefaultWidth */
 	case 4: case 5: case 6: vout(r, pgetd(&z->p, kf("V%d", id, 0, 0), VT_BOOL)); break;
 	case 7: if (!z->a) z->a = onew(T_IZF, z->ctl, (int)h); vout(r, VI(z->a)); break;
 	}

@@ -135,7 +135,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.True(a.AllowResize);
 			Assert.Equal(UnitEnum.exHour, a.CustomFormat.InsideUnit);
 			Assert.Equal(6, a.CustomFormat.InsideCount);
-			Assert.Equal(0, b.CustomFormat.InsideCount);
+			Assert.Equal(1, b.CustomFormat.InsideCount);
 
 			zooms.RemoveAt(0);
 			zooms.Refresh();

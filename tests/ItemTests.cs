@@ -175,7 +175,9 @@ namespace selrebex.EXG2ANTTLib.Tests
 			int changes = 0;
 			int a = items.AddItem("A"), b = items.AddItem("B");
 			g.SelectionChanged += delegate { changes++; };
+			items.set_SelectItem(a, true);
 			items.set_SelectItem(b, true);
+			Assert.False(items.get_SelectItem(a));
 			Assert.True(items.get_SelectItem(b));
 			Assert.Equal(b, items.FocusItem);
 			Assert.Equal(1, items.SelectCount);
@@ -186,7 +188,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			items.UnselectAll();
 			Assert.Equal(0, items.SelectCount);
 			items.UnselectAll();
-			Assert.Equal(3, changes);
+			Assert.Equal(4, changes);
 		}
 	}
 }
