@@ -16,6 +16,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include <stdint.h>
 #include <math.h>
 #include <ctype.h>
@@ -762,6 +763,37 @@ static void cells_drop(int ctl, int col)
 	}
 }
 
+static int col_pos(Obj *l, int i, int all) { return pint(&tab[l->kids.a[i]]->p, all ? "I12" : "I45", all ? i : -1); }
+/* Moves column h to position np among all columns (Position) or among the sorted ones (SortPosition;
+   -1 takes it out of the sort); the columns between move one place, so positions stay 0..n-1. */
+static void col_move(Obj *l, int h, int np, int all)
+{
+	int i, p, n = 0, old = -1;
+	for (i = 0; i < l->kids.n; i++)
+		if (l->kids.a[i] == h) old = col_pos(l, i, all);
+		else n += col_pos(l, i, all) >= 0;
+	if (old < 0) old = n;
+	if (np > n) np = n;
+	if (all && np < 0) np = 0;
+	for (i = 0; i < l->kids.n; i++) {
+		if (l->kids.a[i] == h || (p = col_pos(l, i, all)) < 0) continue;
+		if (np < 0 ? p > old : old < np && p > old && p <= np) p--;
+		else if (np >= 0 && np < old && p >= np && p < old) p++;
+		pint_set(&tab[l->kids.a[i]]->p, all ? "I12" : "I45", p);
+	}
+	pint_set(&tab[h]->p, all ? "I12" : "I45", np);
+}
+static void col_remove(Obj *l, int x)
+{
+	int i;
+	fire1(l->ctl, 8, x);
+	if ((i = lfind(&l->kids, x)) < 0) return;
+	col_move(l, x, l->kids.n, 1);
+	col_move(l, x, -1, 0);
+	cells_drop(l->ctl, i);
+	ldel(&l->kids, x);
+}
+
 EXPORT int WLCols(intptr_t h, int id, intptr_t p1)
 {
 	Obj *l = O(h, T_COLS);
@@ -777,11 +809,10 @@ EXPORT int WLCols(intptr_t h, int id, intptr_t p1)
 		return x;
 	case 3:
 		if (lfind(&l->kids, (int)p1) < 0) return 0;
-		fire1(l->ctl, 8, (int)p1);
-		if ((i = lfind(&l->kids, (int)p1)) >= 0) { cells_drop(l->ctl, i); ldel(&l->kids, (int)p1); }
+		col_remove(l, (int)p1);
 		return 1;
 	case 4:
-		while (l->kids.n) { x = l->kids.a[l->kids.n - 1]; fire1(l->ctl, 8, x); if (lfind(&l->kids, x) >= 0) { cells_drop(l->ctl, l->kids.n - 1); ldel(&l->kids, x); } }
+		while (l->kids.n) col_remove(l, l->kids.a[l->kids.n - 1]);
 		return 0;
 	case 5:
 		for (i = 0; i < l->kids.n; i++) if (pint(&tab[l->kids.a[i]]->p, "I45", 0) == p1) return l->kids.a[i];
@@ -811,7 +842,8 @@ EXPORT void WLColSInt(intptr_t h, int id, int v)
 	int ctl, i;
 	if (!o) return;
 	ctl = o->ctl;
-	pint_set(&o->p, kf("I%d", id, 0, 0), v);
+	if (id == 12 || id == 45) col_move(O(o->parent, T_COLS), (int)h, v, id == 12);
+	else pint_set(&o->p, kf("I%d", id, 0, 0), v);
 	if (id == 2 || id == 12) fire0(ctl, 19);
 	if (id == 25 && v && (i = col_of(h)) >= 0) sort_items(C(ctl), 0, i, v == 1, 1);
 }
@@ -1065,19 +1097,44 @@ static void expand_item(Ctl *c, int item, int on)
 	if ((o = IT(item))) { pint_set(&o->p, "I110", on); fire1(c->ctl, 17, item); }
 }
 
-/* Sorting: by a column's captions, numbers by value. */
+/* A number, or a date as a date value or "m/d/yyyy" with an optional " h:mm:ss"; 1 if the value holds one. */
+static int num_of(Val v, double *d)
+{
+	char *e;
+	if (vnum(v)) { *d = vdbl(v); return 1; }
+	if (v.vt != VT_BSTR) return 0;
+	*d = strtod(v.s, &e);
+	return e != v.s;
+}
+static int date_of(Val v, double *d)
+{
+	int m, dd, y, hh = 0, mi = 0, ss = 0;
+	if (v.vt == VT_DATE || v.vt == VT_R8) { *d = v.d; return 1; }
+	if (v.vt != VT_BSTR || sscanf(v.s, "%d/%d/%d %d:%d:%d", &m, &dd, &y, &hh, &mi, &ss) < 3) return 0;
+	*d = oa_make(y, m, dd, (hh * 3600 + mi * 60 + ss) / 86400.0);
+	return 1;
+}
+/* Sorting: cells compare as the column's SortType says: 0 text, 1 numbers, 2 dates, 3 dates and
+   times, 4 times, 5 and 6 the cells' data as numbers or as text. */
 static Ctl *sort_c;
-static int sort_col, sort_asc;
+static int sort_col, sort_asc, sort_type;
+static void sort_key(int item, double *d, char *t, int n)
+{
+	Val v = cell_value(sort_c, item, sort_col);
+	if (sort_type == 5 || sort_type == 6) v = cell_at(sort_c, item, VI(sort_col), NULL, NULL) ? pget(CP, ck("V%d", 140), 0) : VE;
+	vtext(v, t, n);
+	*d = -1e300;
+	if (sort_type == 1 || sort_type == 5) num_of(v, d);
+	else if (sort_type >= 2 && sort_type <= 4 && date_of(v, d)) *d = sort_type == 2 ? floor(*d) : sort_type == 4 ? *d - floor(*d) : *d;
+}
 static int sort_cmp(const void *a, const void *b)
 {
-	Val x = cell_value(sort_c, *(const int *)a, sort_col), y;
 	char tx[512], ty[512];
+	double x, y;
 	int r;
-	vtext(x, tx, sizeof tx);
-	y = cell_value(sort_c, *(const int *)b, sort_col);
-	vtext(y, ty, sizeof ty);
-	if (vnum(x) && vnum(y)) r = vdbl(x) < vdbl(y) ? -1 : vdbl(x) > vdbl(y);
-	else r = strcmp(tx, ty);
+	sort_key(*(const int *)a, &x, tx, sizeof tx);
+	sort_key(*(const int *)b, &y, ty, sizeof ty);
+	r = (sort_type == 0 || sort_type == 6) ? strcmp(tx, ty) : x < y ? -1 : x > y;
 	if (!r) r = *(const int *)a - *(const int *)b;
 	return sort_asc ? r : -r;
 }
@@ -1091,8 +1148,8 @@ static void sort_level(Ctl *c, int parent, int deep)
 }
 static void sort_items(Ctl *c, int parent, int col, int asc, int deep)
 {
-	if (!c) return;
-	sort_c = c; sort_col = col; sort_asc = asc;
+	if (!c || col < 0 || col >= ncols(c)) return; /* no such column: the items stay as they are */
+	sort_c = c; sort_col = col; sort_asc = asc; sort_type = pint(colp(c, col), "I16", 0);
 	sort_level(c, parent, deep);
 	fire0(c->ctl, 100);
 }
@@ -1162,7 +1219,7 @@ static int radio_checked(Ctl *c, int group)
 	for (i = 0; i < l.n && !r; i++)
 		for (j = 0; j < ncols(c) && !r; j++) {
 			Props *p = &tab[l.a[i]]->p;
-			if (pint(p, kf("c%d.I143", j, 0, 0), 0) && pint(p, kf("c%d.I146", j, 0, 0), 0) == group && pint(p, kf("c%d.I147", j, 0, 0), 0)) r = cell_handle(c, l.a[i], j);
+			if (pint(p, kf("c%d.I144", j, 0, 0), 0) && pint(p, kf("c%d.I146", j, 0, 0), 0) == group && pint(p, kf("c%d.I147", j, 0, 0), 0)) r = cell_handle(c, l.a[i], j);
 		}
 	free(l.a);
 	return r;
@@ -1439,7 +1496,7 @@ EXPORT void WISInt(intptr_t h, int id, int item, VARIANT colv, int v)
 	if (!its) goto done;
 	o = IT(item);
 	switch (id) {
-	case 5: break;
+	case 5: for (it = o ? o->parent : 0; IT(it); it = IT(it)->parent) expand_item(c, it, 1); break; /* EnsureVisibleItem */
 	case 6: sort_items(c, item, colidx(c, col), v, 0); break;
 	case 7:
 		for (it = v; IT(it); it = IT(it)->parent) if (it == item) break;
@@ -1466,7 +1523,7 @@ EXPORT void WISInt(intptr_t h, int id, int item, VARIANT colv, int v)
 			Props *p = CP;
 			char key[64];
 			snprintf(key, sizeof key, "%sI147", CK);
-			if (v && pint(p, ck("I%d", 143), 0)) { /* a radio button unchecks the others of its group */
+			if (v && pint(p, ck("I%d", 144), 0)) { /* a radio button unchecks the others of its group */
 				int other = radio_checked(c, pint(p, ck("I%d", 146), 0));
 				if (other && O(other, T_CELL)) pint_set(&IT(tab[other]->a)->p, kf("c%d.I147", tab[other]->b, 0, 0), 0);
 			}
@@ -2066,39 +2123,97 @@ static int wild(const char *p, const char *s)
 	}
 	return !*s;
 }
-static int passes(int type, const char *filter, const char *text)
+/* exNumeric and exDate filters: conditions such as ">= 10" or "< 4/30/2025" (= when no operator is
+   given), joined by spaces, all of which must hold. */
+static int conditions(const char *f, Val cell, int dates)
 {
-	char f[1024], *tok, *save;
+	char op[3], t[64];
+	double x, y;
+	int n;
+	if (!(dates ? date_of(cell, &x) : num_of(cell, &x))) return 0;
+	for (;;) {
+		while (*f == ' ') f++;
+		if (!*f) return 1;
+		n = (int)strspn(f, "<>=");
+		snprintf(op, sizeof op, "%.*s", n, f);
+		f += n;
+		while (*f == ' ') f++;
+		n = (int)strcspn(f, " ");
+		snprintf(t, sizeof t, "%.*s", n, f);
+		f += n;
+		if (!(dates ? date_of(VS(t), &y) : num_of(VS(t), &y))) return 0;
+		if (!strcmp(op, "<") ? x >= y : !strcmp(op, "<=") ? x > y : !strcmp(op, ">") ? x <= y : !strcmp(op, ">=") ? x < y : !strcmp(op, "<>") ? x == y : x != y) return 0;
+	}
+}
+/* Whether the cell passes its column's filter; exCheck and exImage filters hold the states or image
+   indexes that pass, joined by "|". */
+static int passes(Ctl *c, int item, int col, int type, const char *filter)
+{
+	char f[1024], t[1024], *tok, *save;
 	int ok = 0;
+	cell_text(c, item, col, t, sizeof t);
 	switch (type) {
-	case 1: return !*text;
-	case 2: return *text != 0;
-	case 3: case 240:
+	case 1: return !*t;
+	case 2: return *t != 0;
+	case 4: case 5: return conditions(filter, cell_value(c, item, col), type == 4);
+	case 3: case 6: case 10: case 240:
 		snprintf(f, sizeof f, "%s", filter);
-		for (tok = strtok_r(f, "|", &save); tok && !ok; tok = strtok_r(NULL, "|", &save)) ok = type == 3 ? wild(tok, text) : !strcmp(tok, text);
+		for (tok = strtok_r(f, "|", &save); tok && !ok; tok = strtok_r(NULL, "|", &save))
+			ok = type == 3 ? wild(tok, t) : type == 240 ? !strcmp(tok, t) : atoi(tok) == pint(&IT(item)->p, kf(type == 6 ? "c%d.I147" : "c%d.I149", col, 0, 0), 0);
 		return ok;
 	}
 	return 1;
 }
+/* FilterCriteria: the column filters by index (%0, %1, ...) with and, or, not and parentheses. */
+static const char *crit_p;
+static int *crit_pass, crit_n;
+static int crit_or(void);
+static int crit_word(const char *w)
+{
+	while (*crit_p == ' ') crit_p++;
+	if (strncasecmp(crit_p, w, strlen(w))) return 0;
+	crit_p += strlen(w);
+	return 1;
+}
+static int crit_not(void)
+{
+	int r;
+	if (crit_word("not")) return !crit_not();
+	if (crit_word("(")) { r = crit_or(); crit_word(")"); return r; }
+	if (crit_word("%")) { r = (int)strtol(crit_p, (char **)&crit_p, 10); return r < 0 || r >= crit_n || crit_pass[r]; }
+	return 1;
+}
+static int crit_and(void) { int r = crit_not(); while (crit_word("and")) r = crit_not() && r; return r; }
+static int crit_or(void) { int r = crit_and(); while (crit_word("or")) r = crit_and() || r; return r; }
 static void filter_run(Ctl *c, int clear)
 {
 	List l = { 0 };
-	char t[1024], f[1024];
-	int i, j, out;
+	char f[1024], crit[1024];
+	int i, j, n = ncols(c), any = 0, mode = pint(LP(c->ctl), "L111", 0), *pass = calloc(n + 1, sizeof(int)), *ok;
 	fire0(c->ctl, 24);
 	preorder(c, 0, &l);
-	for (j = 0; clear && j < ncols(c); j++) pint_set(colp(c, j), "I27", 0);
+	ok = calloc(l.n + 1, sizeof(int));
+	for (j = 0; clear && j < n; j++) pint_set(colp(c, j), "I27", 0);
+	vtext(pgetd(LP(c->ctl), "S112.0", VT_BSTR), crit, sizeof crit);
 	for (i = 0; i < l.n; i++) {
-		for (out = 0, j = 0; j < ncols(c) && !out; j++) {
+		for (j = 0; j < n; j++) {
 			Props *p = colp(c, j);
-			if (!pint(p, "I27", 0)) continue;
 			vtext(pgetd(p, "S28", VT_BSTR), f, sizeof f);
-			cell_text(c, l.a[i], j, t, sizeof t);
-			out = !passes(pint(p, "I27", 0), f, t);
+			pass[j] = !pint(p, "I27", 0) || passes(c, l.a[i], j, pint(p, "I27", 0), f);
+			any |= pint(p, "I27", 0) != 0;
 		}
-		if (IT(l.a[i])) pint_set(&IT(l.a[i])->p, "I215", out);
+		if (*crit) { crit_p = crit; crit_pass = pass; crit_n = n; ok[i] = crit_or(); }
+		else for (ok[i] = 1, j = 0; j < n; j++) ok[i] &= pass[j];
 	}
-	free(l.a);
+	/* FilterInclude: with childs, the items under one that passes are shown; roots, only the root items are filtered */
+	for (i = 0; i < l.n; i++) {
+		int up = IT(l.a[i])->parent, root = l.a[i], out = !ok[i];
+		while (IT(root)->parent) root = IT(root)->parent;
+		if (mode & 2) out = root == l.a[i] ? out : mode == 2 || !ok[lfind(&l, root)];
+		else if (mode == 1) for (; up && out; up = IT(up)->parent) out = !ok[lfind(&l, up)];
+		pint_set(&IT(l.a[i])->p, "I215", any && out);
+	}
+	free(l.a); free(pass); free(ok);
 	fire0(c->ctl, 21);
 }
 static void apply_filter(Ctl *c) { filter_run(c, 0); }
@@ -2118,10 +2233,7 @@ static int arr_len(MonoObject *a, int dim)
 static Val arr_at(MonoArray *a, int i)
 {
 	MonoClass *e = mono_class_get_element_class(mono_object_get_class((MonoObject *)a));
-	const char *n = mono_class_get_name(e);
-	if (!strcmp(n, "Int32")) return VI(*(int32_t *)mono_array_addr_with_size(a, 4, i));
-	if (!strcmp(n, "Double")) return VD(*(double *)mono_array_addr_with_size(a, 8, i));
-	if (mono_class_is_valuetype(e)) return VE;
+	if (mono_class_is_valuetype(e)) return obj_val(box(e, mono_array_addr_with_size(a, mono_class_array_element_size(e), i)), NULL);
 	return obj_val(*(MonoObject **)mono_array_addr_with_size(a, sizeof(void *), i), NULL);
 }
 static void put_row(Ctl *c, int parent, Val *cells, int n)

@@ -125,6 +125,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			int sorts = 0;
 			g.Sort += delegate { sorts++; };
 			int a = Add("A", 30), b = Add("B", 4), c = Add("C", 100);
+			g.Columns["Hours"].SortType = SortTypeEnum.SortNumeric;
 			g.Columns["Hours"].SortOrder = SortOrderEnum.SortAscending;
 			Assert.Equal(new[] { b, a, c }, new[] { items[0], items[1], items[2] });
 			g.Columns["Task"].SortOrder = SortOrderEnum.SortDescending;
