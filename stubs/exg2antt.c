@@ -440,7 +440,7 @@ static const char *kf(const char *fmt, int a, int b, int c)
 }
 
 /* The control and its parts. */
-typedef struct Ctl { int ctl, cols, items, chart, app, cfs, bars, izf, izs; List links, groups, sums, nwdates; } Ctl;
+typedef struct Ctl { int ctl, cols, items, chart, app, cfs, bars, izf, izs; List links, groups, sums, nwdates; struct Act **acts, *rec, *open; int nacts, nundo, grp; } Ctl;
 static Ctl *C(intptr_t h)
 {
 	Obj *o = O(h, 0);
@@ -994,7 +994,27 @@ static int cell_at(Ctl *c, int item, Val col, int *itemo, int *colo)
 	return 1;
 }
 static const char *ck(const char *fmt, int id) { static char k[64]; snprintf(k, sizeof k, "%s", CK); snprintf(k + strlen(k), sizeof k - strlen(k), fmt, id); return k; }
-static Val cell_value(Ctl *c, int item, int col) { Val col_v = VI(col); return cell_at(c, item, col_v, NULL, NULL) ? pget(CP, ck("V%d", 210), 0) : VE; }
+static Val item_bar_get(Ctl *c, int item, Val key, int prop);
+/* The bar property a cell shows where AllowCellValueToItemBar is on (CellValueToItemBar, else its
+   column's Def exCellValueToItemBarProperty and Key), with the bar's key; -1 none, -2 no cell. */
+static int cell_bar(Ctl *c, int item, Val col, int *it, Val *key)
+{
+	int ci;
+	Val *p;
+	if (!cell_at(c, item, col, it, &ci)) return -2;
+	p = pfind(CP, ck("P%d", 232));
+	*key = pget(CP, ck("V%d", 232), 0);
+	if (!p && colp(c, ci) && (p = pfind(colp(c, ci), "V40.18"))) *key = pget(colp(c, ci), "V40.19", 0);
+	return p && pint(&O(c->items, T_ITEMS)->p, "I232", 0) ? vint(*p) : -1;
+}
+static Val cell_val(Ctl *c, int item, Val col)
+{
+	int it, prop;
+	Val key;
+	prop = cell_bar(c, item, col, &it, &key);
+	return prop >= 0 ? item_bar_get(c, it, key, prop) : prop == -1 ? pget(CP, ck("V%d", 210), 0) : VE;
+}
+static Val cell_value(Ctl *c, int item, int col) { return cell_val(c, item, VI(col)); }
 static void cell_text(Ctl *c, int item, int col, char *t, int n) { vtext(cell_value(c, item, col), t, n); }
 static int text_width(Ctl *c, int col)
 {
@@ -1022,6 +1042,7 @@ static int item_new(Ctl *c, int parent, Val value, int fire_it)
 	return h;
 }
 static void links_of_item(Ctl *c, int item, Val *key);
+static void summaries_update(Ctl *c);
 static void item_remove(Ctl *c, int item)
 {
 	Obj *o = IT(item);
@@ -1033,6 +1054,7 @@ static void item_remove(Ctl *c, int item)
 	while (o->more.n) { tab[o->more.a[0]]->type = 0; ldel(&o->more, o->more.a[0]); }
 	ldel(kidsof(c, o->parent), item);
 	o->type = 0;
+	summaries_update(c);
 }
 static int visible(Ctl *c, int item)
 {
@@ -1225,6 +1247,136 @@ static int radio_checked(Ctl *c, int group)
 	return r;
 }
 
+/* ---------------------------------------------------------------- undo and redo */
+
+/* An action of the undo queue: the bars on items, links and groups of bars it changed, each as it
+   was before [0] and after [1] (the list it was in, none when removed, and where; its parent, key
+   and properties), and its line of UndoListAction: the operation, then the item and key. */
+typedef struct { List *l; int at, parent; Val v; Props p; } OState;
+typedef struct { int h, type; OState s[2]; } Step;
+typedef struct Act { int ops, n; Step *st; char text[512]; } Act;
+static const char *undo_ops[] = { "MoveBar", "ParentChangeBar", "AddBar", "RemoveBar", "DefineSummaryBars", "UndefineSummaryBars",
+	"PercentChange", "AddLink", "RemoveLink", "GroupBars", "UngroupBars" };
+
+static List *home(Ctl *c, int h)
+{
+	Obj *o = tab[h];
+	if (o->type == T_IBAR) return IT(o->parent) && lfind(&IT(o->parent)->more, h) >= 0 ? &IT(o->parent)->more : NULL;
+	return lfind(&c->links, h) >= 0 ? &c->links : lfind(&c->groups, h) >= 0 ? &c->groups : lfind(&c->sums, h) >= 0 ? &c->sums : NULL;
+}
+static void capture(Ctl *c, Step *st, int side)
+{
+	Obj *o = tab[st->h];
+	OState *s = &st->s[side];
+	int i;
+	s->l = home(c, st->h);
+	s->at = s->l ? lfind(s->l, st->h) : -1;
+	s->parent = o->parent;
+	s->v = vdup(o->v);
+	for (i = 0; i < o->p.n; i++) pset(&s->p, o->p.a[i].k, o->p.a[i].v);
+}
+/* Keeps how an object was before the action being recorded first changes it. */
+static void touch(Ctl *c, int h)
+{
+	Act *a = c ? c->rec : NULL;
+	int i;
+	if (!a) return;
+	for (i = 0; i < a->n; i++) if (a->st[i].h == h) return;
+	a->st = realloc(a->st, (a->n + 1) * sizeof(Step));
+	memset(&a->st[a->n], 0, sizeof(Step));
+	a->st[a->n].h = h; a->st[a->n].type = tab[h]->type;
+	capture(c, &a->st[a->n++], 0);
+}
+static void act_free(Act *a)
+{
+	int i, k;
+	for (i = 0; a && i < a->n; i++) for (k = 0; k < 2; k++) { vfree(&a->st[i].s[k].v); pclear(&a->st[i].s[k].p); free(a->st[i].s[k].p.a); }
+	if (a) free(a->st);
+	free(a);
+}
+/* Puts an object back as it was on one side of a step, changing only what the step changed. */
+static int same(Val *a, Val *b) { return a && b && a->vt == b->vt && veq(*a, *b); }
+static void restore(Ctl *c, Step *st, int t)
+{
+	Obj *o = tab[st->h];
+	OState *s = &st->s[t], *u = &st->s[!t];
+	List *l = home(c, st->h);
+	int i;
+	if (l) ldel(l, st->h);
+	if (!same(&s->v, &u->v)) { vfree(&o->v); o->v = vdup(s->v); }
+	o->parent = s->parent;
+	for (i = 0; i < s->p.n; i++) if (!same(&s->p.a[i].v, pfind(&u->p, s->p.a[i].k))) pset(&o->p, s->p.a[i].k, s->p.a[i].v);
+	for (i = 0; i < u->p.n; i++) if (!pfind(&s->p, u->p.a[i].k)) pdel(&o->p, u->p.a[i].k);
+	o->type = s->l && (st->type != T_IBAR || IT(s->parent)) ? st->type : 0;
+	if (o->type) lins(s->l, s->at, st->h);
+}
+/* Starts recording an action of ChartUndoRedoOperationsEnum `op` where AllowUndoRedo is on; its
+   line names the arguments a[args[0]], a[args[1]], ... */
+static void rec_begin(Ctl *c, int op, Val *a, const char *args)
+{
+	char t[256];
+	if (c->rec || op < 0 || !pint(&O(c->chart, T_CHART)->p, "I97", 0)) return;
+	c->rec = calloc(1, sizeof(Act));
+	c->rec->ops = 1 << op;
+	snprintf(c->rec->text, sizeof c->rec->text, "%s", undo_ops[op]);
+	for (; *args; args++) {
+		vtext(a[*args - '0'], t, sizeof t);
+		snprintf(c->rec->text + strlen(c->rec->text), sizeof c->rec->text - strlen(c->rec->text), ";%s", t);
+	}
+}
+/* Ends it: a change goes on the undo queue (of at most UndoRedoQueueLength actions, -1 no limit)
+   and empties the redo queue; after GroupUndoRedoActions(n) the next n actions make one. */
+static void rec_end(Ctl *c)
+{
+	Act *a = c->rec, *o = c->open;
+	int i, j, len = pint(&O(c->chart, T_CHART)->p, "I104", 0);
+	if (!a) return;
+	c->rec = NULL;
+	for (i = 0; i < a->n; i++) capture(c, &a->st[i], 1);
+	if (!a->n) { act_free(a); return; }
+	while (c->nacts > c->nundo) act_free(c->acts[--c->nacts]);
+	if (o && c->nundo && c->acts[c->nundo - 1] == o) {
+		for (i = 0; i < a->n; i++) {
+			for (j = 0; j < o->n && o->st[j].h != a->st[i].h; j++) ;
+			if (j == o->n) { o->st = realloc(o->st, (o->n + 1) * sizeof(Step)); memset(&o->st[o->n++], 0, sizeof(Step)); o->st[j] = a->st[i]; memset(&a->st[i], 0, sizeof(Step)); }
+			else { OState x = o->st[j].s[1]; o->st[j].s[1] = a->st[i].s[1]; a->st[i].s[1] = x; }
+		}
+		o->ops |= a->ops;
+		snprintf(o->text + strlen(o->text), sizeof o->text - strlen(o->text), ",%s", a->text);
+		act_free(a);
+	} else {
+		c->acts = realloc(c->acts, (c->nacts + 1) * sizeof(Act *));
+		c->acts[c->nacts++] = a;
+		c->nundo = c->nacts;
+		c->open = c->grp > 0 ? a : NULL;
+		for (; len >= 0 && c->nundo > len; c->nundo = --c->nacts) {
+			if (c->acts[0] == c->open) c->open = NULL;
+			act_free(c->acts[0]);
+			memmove(c->acts, c->acts + 1, (c->nacts - 1) * sizeof(Act *));
+		}
+	}
+	if (c->grp > 0 && !--c->grp) c->open = NULL;
+}
+static void undo_redo(Ctl *c, int redo)
+{
+	Act *a;
+	int i;
+	if (redo ? c->nundo >= c->nacts : !c->nundo) return;
+	a = c->acts[redo ? c->nundo++ : --c->nundo];
+	for (i = 0; i < a->n; i++) restore(c, &a->st[redo ? i : a->n - 1 - i], redo);
+	c->open = NULL;
+}
+/* UndoListAction / RedoListAction: the actions next to undo (redo), one a line, only those of
+   operation `op` (-1 all), at most `count` (-1 no limit). */
+static void undo_list(Ctl *c, int redo, int op, int count, char *o, int n)
+{
+	int i, k = 0;
+	*o = 0;
+	for (i = redo ? c->nundo : c->nundo - 1; i >= 0 && i < c->nacts && (count < 0 || k < count); i += redo ? 1 : -1)
+		if (op < 0 || (c->acts[i]->ops >> op & 1)) snprintf(o + strlen(o), n - strlen(o), "%s%s", k++ ? "\r\n" : "", c->acts[i]->text);
+}
+static void undo_clear(Ctl *c) { while (c->nacts) act_free(c->acts[--c->nacts]); c->nundo = 0; c->open = NULL; }
+
 /* ---------------------------------------------------------------- bars on items, links */
 
 static int ibar(int item, Val key)
@@ -1234,21 +1386,26 @@ static int ibar(int item, Val key)
 	for (i = 0; o && i < o->more.n; i++) if (veq(tab[o->more.a[i]]->v, key)) return o->more.a[i];
 	return 0;
 }
+static double next_date(double d, int unit, int count);
+static int nonworking(Ctl *c, double d);
 static void ibar_remove(Ctl *c, int b)
 {
 	Obj *x = O(b, T_IBAR);
 	if (!x) return;
+	touch(c, b);
 	ldel(&IT(x->parent)->more, b);
 	x->type = 0;
 }
-static double bdate(int b, int id) { return vdbl(*pfind(&tab[b]->p, id == 1 ? "b1" : "b2")); }
+static double bdate(int b, int id) { return vdbl(pval(&tab[b]->p, id == 1 ? "b1" : "b2")); }
 static void bar_dates(int b, double s, double e)
 {
 	Props *p = &tab[b]->p;
-	Val *vs = pfind(p, "b1"), *ve = pfind(p, "b2");
-	if (vs) pset(p, "b515", *vs);
-	if (ve) pset(p, "b516", *ve);
-	if (vs && ve) pset(p, "b517", VD(vdbl(*ve) - vdbl(*vs)));
+	int hs = pfind(p, "b1") != NULL, he = pfind(p, "b2") != NULL;
+	double os = bdate(b, 1), oe = bdate(b, 2);
+	touch(C(b), b);
+	if (hs) pset(p, "b515", VT(os));
+	if (he) pset(p, "b516", VT(oe));
+	if (hs && he) pset(p, "b517", VD(oe - os));
 	pset(p, "b1", VT(s));
 	pset(p, "b2", VT(e));
 }
@@ -1271,22 +1428,46 @@ static void summaries_update(Ctl *c)
 		if (n && (lo != bdate(s, 1) || hi != bdate(s, 2))) bar_dates(s, lo, hi);
 	}
 }
-/* Moves a bar by `d` days, with the bars grouped to it. */
-static void bar_move(Ctl *c, int b, double d)
+/* Moves bar b's start by ds and its end by de days. A bar grouped to it (GroupBars, or a link with
+   LinkGroupBars, which joins the first bar's end to the second's start) has its joined end moved
+   as much, and its other end too where exPreserveBarLength(A/B) keeps its length. */
+static void bar_shift(Ctl *c, int b, double ds, double de, List *seen)
 {
-	List set = { 0 };
 	int i, k;
-	lins(&set, -1, b);
-	for (k = 0; k < set.n; k++)
-		for (i = 0; i < c->groups.n; i++) {
-			Obj *g = O(c->groups.a[i], T_GRP);
-			int x = g ? ibar(g->a, g->v) : 0, y = g ? ibar(g->b, *pfind(&g->p, "kb")) : 0;
-			if (x == set.a[k] && y && lfind(&set, y) < 0) lins(&set, -1, y);
-			if (y == set.a[k] && x && lfind(&set, x) < 0) lins(&set, -1, x);
+	if (lfind(seen, b) >= 0) return;
+	lins(seen, -1, b);
+	bar_dates(b, bdate(b, 1) + ds, bdate(b, 2) + de);
+	for (i = 0; i < c->groups.n + c->links.n; i++) {
+		Obj *o = tab[i < c->groups.n ? c->groups.a[i] : c->links.a[i - c->groups.n]];
+		Val *lg = pfind(&o->p, "l258");
+		int x, y, sx = o->d1 != 0, sy = o->d2 != 0, opts = o->c;
+		if (o->type == T_GRP) { x = ibar(o->a, o->v); y = ibar(o->b, *pfind(&o->p, "kb")); }
+		else if (lg && vint(*lg) != -1) { x = ibar(pint(&o->p, "l0", 0), pget(&o->p, "l1", 0)); y = ibar(pint(&o->p, "l2", 0), pget(&o->p, "l3", 0)); sx = 0; sy = 1; opts = vint(*lg); }
+		else continue;
+		for (k = 0; k < 2; k++) {
+			int other = k ? x : y, os = k ? sx : sy, keep = opts & (k ? 1 : 2);
+			double d = (k ? sy : sx) ? ds : de;
+			if ((k ? y : x) == b && other && d) bar_shift(c, other, keep || os ? d : 0, keep || !os ? d : 0, seen);
 		}
-	for (k = 0; k < set.n; k++)
-		if (pfind(&tab[set.a[k]]->p, "b1") && pfind(&tab[set.a[k]]->p, "b2")) bar_dates(set.a[k], bdate(set.a[k], 1) + d, bdate(set.a[k], 2) + d);
-	free(set.a);
+	}
+}
+static void bar_change(Ctl *c, int b, double s, double e)
+{
+	List seen = { 0 };
+	bar_shift(c, b, s - bdate(b, 1), e - bdate(b, 2), &seen);
+	free(seen.a);
+}
+/* The working (or non-working) units of the chart's base unit over a bar's span: a unit is
+   non-working when its day is (NonworkingDays, non-working dates) or, for hours and smaller units,
+   when its hour is a non-working hour (NonworkingHours, a bit an hour). */
+static int bar_units(Ctl *c, int b, int working)
+{
+	Obj *ch = O(c->chart, T_CHART);
+	int unit = pint(&ch->p, "I28", 0), n = 0, k = 0;
+	double t;
+	for (t = bdate(b, 1); t < bdate(b, 2) && k++ < 100000; t = next_date(t, unit, 1))
+		n += working != (nonworking(c, t) || (unit >= 65536 && (pint(&ch->p, "I55", 0) >> (int)floor((t - floor(t)) * 24 + 1e-6) & 1)));
+	return n;
 }
 static void bar_name(Ctl *c, Val name, char *t, int n);
 static void add_bar(Ctl *c, int item, Val name, Val start, Val end, Val key, Val text)
@@ -1296,6 +1477,7 @@ static void add_bar(Ctl *c, int item, Val name, Val start, Val end, Val key, Val
 	if (!IT(item)) return;
 	if ((b = ibar(item, key))) ibar_remove(c, b);
 	b = onew(T_IBAR, c->ctl, item);
+	touch(c, b);
 	tab[b]->v = vdup(key);
 	bar_name(c, name, t, sizeof t);
 	pset(&tab[b]->p, "b0", VS(t));
@@ -1311,7 +1493,7 @@ static int link_of(Ctl *c, Val key)
 	for (i = 0; i < c->links.n; i++) if (veq(tab[c->links.a[i]]->v, key)) return c->links.a[i];
 	return 0;
 }
-static void link_remove(Ctl *c, int l) { ldel(&c->links, l); if (O(l, T_LINK)) tab[l]->type = 0; }
+static void link_remove(Ctl *c, int l) { touch(c, l); ldel(&c->links, l); if (O(l, T_LINK)) tab[l]->type = 0; }
 /* Removes the links that start or end on an item, or on one bar of it when `key` is given. */
 static void links_of_item(Ctl *c, int item, Val *key)
 {
@@ -1322,37 +1504,38 @@ static void links_of_item(Ctl *c, int item, Val *key)
 			link_remove(c, c->links.a[i]);
 	}
 }
-static void item_bar_get(Ctl *c, int item, Val key, int prop, VARIANT *r)
+static Val item_bar_get(Ctl *c, int item, Val key, int prop)
 {
 	int b = ibar(item, key);
 	Props *p;
-	Val *s, *e;
-	if (prop == 256) { vout(r, VI(IT(item) ? IT(item)->more.n : 0)); return; }
-	if (!b) return;
+	if (prop == 256) return VI(IT(item) ? IT(item)->more.n : 0);
+	if (!b) return VE;
 	p = &tab[b]->p;
-	s = pfind(p, "b1"); e = pfind(p, "b2");
 	switch (prop) {
-	case 9: vout(r, tab[b]->v); return;
-	case 512: vout(r, VI(item)); return;
-	case 513: if (s && e) vout(r, VD(vdbl(*e) - vdbl(*s))); return;
-	case 0: case 3: case 6: case 13: vout(r, pgetd(p, kf("b%d", prop, 0, 0), VT_BSTR)); return;
-	case 259: vout(r, VI(0)); return;
+	case 9: return tab[b]->v;
+	case 512: return VI(item);
+	case 513: return pfind(p, "b1") && pfind(p, "b2") ? VD(bdate(b, 2) - bdate(b, 1)) : VE;
+	case 0: case 3: case 6: case 13: return pgetd(p, kf("b%d", prop, 0, 0), VT_BSTR);
+	case 258: case 259: return VI(bar_units(c, b, prop == 258));
 	}
-	vout(r, pget(p, kf("b%d", prop, 0, 0), 0));
+	return pget(p, kf("b%d", prop, 0, 0), 0);
 }
 static void item_bar_set(Ctl *c, int item, Val key, int prop, Val v)
 {
 	int b = ibar(item, key), o;
 	Props *p;
+	Val t[2] = { VI(item), key };
 	if (!b) return;
 	p = &tab[b]->p;
+	rec_begin(c, (prop == 1 || prop == 2 || prop == 513 || prop == 514) ? 0 : prop == 512 ? 1 : prop == 12 ? 6 : -1, t, "01");
+	touch(c, b);
 	switch (prop) {
 	case 1: case 2:
 		if (!vnum(v)) { pset(p, kf("b%d", prop, 0, 0), v); break; }
-		bar_dates(b, prop == 1 ? vdbl(v) : vdbl(pget(p, "b1", 0)), prop == 2 ? vdbl(v) : vdbl(pget(p, "b2", 0)));
+		bar_change(c, b, prop == 1 ? vdbl(v) : bdate(b, 1), prop == 2 ? vdbl(v) : bdate(b, 2));
 		break;
-	case 513: if (pfind(p, "b1")) bar_dates(b, bdate(b, 1), bdate(b, 1) + vdbl(v)); break;
-	case 514: bar_move(c, b, vdbl(v)); break;
+	case 513: if (pfind(p, "b1")) bar_change(c, b, bdate(b, 1), bdate(b, 1) + vdbl(v)); break;
+	case 514: bar_change(c, b, bdate(b, 1) + vdbl(v), bdate(b, 2) + vdbl(v)); break;
 	case 9:
 		if ((o = ibar(item, v)) && o != b) ibar_remove(c, o);
 		vfree(&tab[b]->v); tab[b]->v = vdup(v);
@@ -1369,6 +1552,7 @@ static void item_bar_set(Ctl *c, int item, Val key, int prop, Val v)
 			int i;
 			for (i = 0; i < c->links.n; i++) {
 				Props *lp = &tab[c->links.a[i]]->p;
+				touch(c, c->links.a[i]);
 				if (pint(lp, "l0", 0) == item && veq(pget(lp, "l1", 0), key)) pint_set(lp, "l0", o);
 				if (pint(lp, "l2", 0) == item && veq(pget(lp, "l3", 0), key)) pint_set(lp, "l2", o);
 			}
@@ -1377,6 +1561,7 @@ static void item_bar_set(Ctl *c, int item, Val key, int prop, Val v)
 	default: pset(p, kf("b%d", prop, 0, 0), v);
 	}
 	summaries_update(c);
+	rec_end(c);
 }
 static void selected_objects(Ctl *c, int kind, VARIANT *r)
 {
@@ -1404,6 +1589,7 @@ static void remove_selection(Ctl *c)
 {
 	List l = { 0 };
 	int i, j;
+	rec_begin(c, 3, NULL, "");
 	preorder(c, 0, &l);
 	for (i = 0; i < l.n; i++) for (j = tab[l.a[i]]->more.n - 1; j >= 0; j--) if (pint(&tab[tab[l.a[i]]->more.a[j]]->p, "b257", 0)) {
 		int b = tab[l.a[i]]->more.a[j];
@@ -1412,6 +1598,8 @@ static void remove_selection(Ctl *c)
 	}
 	for (i = c->links.n - 1; i >= 0; i--) if (pint(&tab[c->links.a[i]]->p, "l257", 0)) link_remove(c, c->links.a[i]);
 	free(l.a);
+	summaries_update(c);
+	rec_end(c);
 }
 
 /* ---------------------------------------------------------------- the Items entry points */
@@ -1549,7 +1737,8 @@ EXPORT void WIGVar(intptr_t h, int id, int item, VARIANT colv, VARIANT *r)
 	if (!its) goto done;
 	o = IT(item);
 	switch (id) {
-	case 132: if (cell_at(c, item, col, NULL, NULL)) { vtext(pget(CP, ck("V%d", 210), 0), t, sizeof t); vout(r, VS(t)); } else vout(r, VS("")); break;
+	case 132: vtext(cell_val(c, item, col), t, sizeof t); vout(r, VS(t)); break;
+	case 210: vout(r, cell_val(c, item, col)); break;
 	case 141: case 181: vout(r, cell_at(c, item, col, NULL, NULL) ? pgetd(CP, ck("V%d", id), VT_BSTR) : VS("")); break;
 	case 165: case 230: vout(r, o ? pgetd(&o->p, kf(id == 230 ? "V230.%d" : "V165", vint(col) != 0, 0, 0), VT_BSTR) : VS("")); break;
 	case 166: full_path(c, item, t, sizeof t); vout(r, VS(t)); break;
@@ -1587,10 +1776,12 @@ EXPORT void WISVar(intptr_t h, int id, int item, VARIANT colv, VARIANT v)
 {
 	Obj *its = ITS(h), *o;
 	Ctl *c = C(h);
-	Val col = vin(&colv), x = vin(&v);
+	Val col = vin(&colv), x = vin(&v), key;
+	int it, n;
 	if (!its) goto done;
 	o = IT(item);
 	if (id == 167 || id == 194) pset(&its->p, kf("V%d", id, 0, 0), x);
+	else if (id == 210 && (n = cell_bar(c, item, col, &it, &key)) >= 0) item_bar_set(c, it, key, n, x);
 	else if (id == 230) { if (o) pset(&o->p, kf("V230.%d", vint(col) != 0, 0, 0), x); }
 	else if (is_cell_var(id)) { if (cell_at(c, item, col, NULL, NULL)) pset(CP, ck("V%d", id), x); }
 	else if (o) pset(&o->p, kf("V%d", id, 0, 0), x);
@@ -1598,12 +1789,14 @@ done:
 	vfree(&col); vfree(&x);
 }
 static int cell_of(Ctl *c, Val v, int *item, int *col) { return vnum(v) && O(vint(v), T_CELL) && cell_at(c, 0, v, item, col); }
-static void group_add(Ctl *c, List *l, Val *a, int opts)
+/* A group of two bars (GroupBars: StartA and StartB name the ends joined) or a bar in a summary. */
+static void group_add(Ctl *c, List *l, Val *a, int opts, int sa, int sb)
 {
 	int g = onew(T_GRP, c->ctl, 0);
+	touch(c, g);
 	tab[g]->a = vint(a[0]); tab[g]->v = vdup(a[1]);
 	tab[g]->b = vint(a[2]); pset(&tab[g]->p, "kb", a[3]);
-	tab[g]->c = opts;
+	tab[g]->c = opts; tab[g]->d1 = sa; tab[g]->d2 = sb;
 	lins(l, -1, g);
 }
 static void group_del(Ctl *c, List *l, Val *a)
@@ -1611,15 +1804,20 @@ static void group_del(Ctl *c, List *l, Val *a)
 	int i;
 	for (i = l->n - 1; i >= 0; i--) {
 		Obj *g = tab[l->a[i]];
-		if (g->a == vint(a[0]) && veq(g->v, a[1]) && g->b == vint(a[2]) && veq(*pfind(&g->p, "kb"), a[3])) ldel(l, l->a[i]);
+		if (g->a == vint(a[0]) && veq(g->v, a[1]) && g->b == vint(a[2]) && veq(*pfind(&g->p, "kb"), a[3])) { touch(c, l->a[i]); ldel(l, l->a[i]); }
 	}
 }
+/* The Items calls that go on the undo queue: their operation and the arguments their line names. */
+static const struct { int id, op; const char *args; } undoable[] = { { 201, 2, "04" }, { 202, 3, "01" }, { 203, 3, "0" }, { 211, 7, "0" },
+	{ 212, 8, "0" }, { 213, 8, "" }, { 231, 8, "01" }, { 224, 9, "0134" }, { 225, 10, "0123" }, { 227, 4, "0123" }, { 228, 5, "0123" } };
 static int items_call(intptr_t h, int id, Val *a)
 {
 	Ctl *c = C(h);
 	int r = 0, i1, c1, i2, c2, i;
 	char t[2048];
 	if (!ITS(h)) return 0;
+	for (i = 0; i < (int)(sizeof undoable / sizeof *undoable); i++)
+		if (undoable[i].id == id) rec_begin(c, id == 224 && vint(a[6]) == -1 ? 10 : undoable[i].op, a, undoable[i].args);
 	switch (id) {
 	case 2: case 9:
 		if (vint(a[0]) && !IT(vint(a[0]))) break;
@@ -1650,11 +1848,12 @@ static int items_call(intptr_t h, int id, Val *a)
 		}
 		break;
 	case 201: add_bar(c, vint(a[0]), a[1], a[2], a[3], a[4], a[5]); break;
-	case 202: if ((i = ibar(vint(a[0]), a[1]))) { links_of_item(c, vint(a[0]), &a[1]); ibar_remove(c, i); } break;
-	case 203: while (IT(vint(a[0])) && IT(vint(a[0]))->more.n) { i = IT(vint(a[0]))->more.a[0]; links_of_item(c, vint(a[0]), &tab[i]->v); ibar_remove(c, i); } break;
+	case 202: if ((i = ibar(vint(a[0]), a[1]))) { links_of_item(c, vint(a[0]), &a[1]); ibar_remove(c, i); summaries_update(c); } break;
+	case 203: while (IT(vint(a[0])) && IT(vint(a[0]))->more.n) { i = IT(vint(a[0]))->more.a[0]; links_of_item(c, vint(a[0]), &tab[i]->v); ibar_remove(c, i); } summaries_update(c); break;
 	case 211:
 		if ((i = link_of(c, a[0]))) link_remove(c, i);
 		i = onew(T_LINK, c->ctl, 0);
+		touch(c, i);
 		tab[i]->v = vdup(a[0]);
 		pset(&tab[i]->p, "l0", VI(vint(a[1]))); pset(&tab[i]->p, "l1", a[2]);
 		pset(&tab[i]->p, "l2", VI(vint(a[3]))); pset(&tab[i]->p, "l3", a[4]);
@@ -1663,11 +1862,12 @@ static int items_call(intptr_t h, int id, Val *a)
 	case 212: if ((i = link_of(c, a[0]))) link_remove(c, i); break;
 	case 213: while (c->links.n) link_remove(c, c->links.a[0]); break;
 	case 231: links_of_item(c, vint(a[0]), a[1].vt == VT_EMPTY ? NULL : &a[1]); break;
-	case 224: { Val g[4] = { a[0], a[1], a[3], a[4] }; group_add(c, &c->groups, g, vint(a[6])); } break;
+	case 224: { Val g[4] = { a[0], a[1], a[3], a[4] }; group_del(c, &c->groups, g); if (vint(a[6]) != -1) group_add(c, &c->groups, g, vint(a[6]), vint(a[2]), vint(a[5])); } break;
 	case 225: group_del(c, &c->groups, a); break;
-	case 227: group_add(c, &c->sums, a, 0); summaries_update(c); break;
-	case 228: group_del(c, &c->sums, a); break;
+	case 227: group_add(c, &c->sums, a, 0, 0, 0); summaries_update(c); break;
+	case 228: group_del(c, &c->sums, a); summaries_update(c); break;
 	}
+	rec_end(c);
 	return r;
 }
 EXPORT int WIGInt2(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIANT p4, VARIANT p5, VARIANT p6)
@@ -1690,7 +1890,7 @@ EXPORT void WIGVar2(intptr_t h, int id, int item, VARIANT p1, VARIANT p2, VARIAN
 	Val k = vin(&p1), p = vin(&p2);
 	int l;
 	if (ITS(h)) {
-		if (id == 204) item_bar_get(c, item, k, vint(p), r);
+		if (id == 204) vout(r, item_bar_get(c, item, k, vint(p)));
 		else if (id == 214) {
 			if (vint(p) == 512) vout(r, VI(c->links.n));
 			else if ((l = link_of(c, k))) {
@@ -1814,6 +2014,21 @@ static void set_first_date(Obj *ch, double d)
 	fire0(ctl, 50);
 }
 
+static int ctl_size(Ctl *c, const char *prop);
+static int units_between(double d, double e, int unit, int count) { int n; for (n = 0; d < e && n < 100000; n++) d = next_date(d, unit, count); return n; }
+/* The chart area: its width in pixels (the client width less the list pane) holds that many
+   UnitWidth units, each of UnitScale times the base (last) level's Count, from FirstVisibleDate. */
+static int chart_width(Ctl *c) { return ctl_size(c, "get_ClientSize") - pint(&O(c->chart, T_CHART)->p, kf("V2.%d", pint(LP(c->ctl), "L144", 0) != 0, 0, 0), 0); }
+static int vis_units(Ctl *c, int *unit, int *count)
+{
+	Obj *ch = O(c->chart, T_CHART);
+	int uw = pint(&ch->p, "I9", 0), lvl = pint(&ch->p, kf("lvl%d", pint(&ch->p, "I1", 0) - 1, 0, 0), 0), w = chart_width(c);
+	*unit = pint(&ch->p, "I28", 0);
+	*count = O(lvl, T_LEVEL) ? pint(&tab[lvl]->p, "I4", 0) : 1;
+	return w > 0 ? w / (uw > 0 ? uw : 1) : 0;
+}
+static double vis_end(Ctl *c) { int u, k, n = vis_units(c, &u, &k); return next_date(first_date(O(c->chart, T_CHART)), u, n * k); }
+
 EXPORT int WCGInt(intptr_t h, int id)
 {
 	Obj *ch = O(h, T_CHART);
@@ -1823,19 +2038,31 @@ EXPORT int WCGInt(intptr_t h, int id)
 	case 30: return c->bars;
 	case 94: return c->izf;
 	case 95: return c->izs;
-	case 98: case 99: return 0;
+	case 98: return c->nundo > 0;
+	case 99: return c->nundo < c->nacts;
 	}
 	return pint(&ch->p, kf("I%d", id, 0, 0), 0);
 }
-EXPORT void WCSInt(intptr_t h, int id, int v) { Obj *ch = O(h, T_CHART); if (ch && id != 100 && id != 101) pint_set(&ch->p, kf("I%d", id, 0, 0), v); }
-EXPORT void WCGStr(intptr_t h, int id, int prop, VARIANT *r) { Obj *ch = O(h, T_CHART); if (ch) vout(r, pgetd(&ch->p, kf("S%d.%d", id, prop, 0), VT_BSTR)); }
+EXPORT void WCSInt(intptr_t h, int id, int v)
+{
+	Obj *ch = O(h, T_CHART);
+	if (ch && (id == 100 || id == 101)) undo_redo(C(h), id == 101);
+	else if (ch) pint_set(&ch->p, kf("I%d", id, 0, 0), v);
+}
+EXPORT void WCGStr(intptr_t h, int id, int prop, VARIANT *r)
+{
+	Obj *ch = O(h, T_CHART);
+	char t[4096];
+	if (ch && (id == 102 || id == 103)) { undo_list(C(h), id == 103, -1, -1, t, sizeof t); vout(r, VS(t)); }
+	else if (ch) vout(r, pgetd(&ch->p, kf("S%d.%d", id, prop, 0), VT_BSTR));
+}
 EXPORT void WCSStr(intptr_t h, int id, int prop, VARIANT v) { Obj *ch = O(h, T_CHART); Val x = vin(&v); if (ch) pset(&ch->p, kf("S%d.%d", id, prop, 0), x); vfree(&x); }
 EXPORT void WCGVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIANT *r)
 {
 	Obj *ch = O(h, T_CHART);
 	Ctl *c = C(h);
 	Val a = vin(&p1), b = vin(&p2), x = vin(&p3);
-	char t[1024];
+	char t[4096];
 	int n;
 	if (!ch) goto done;
 	switch (id) {
@@ -1853,19 +2080,12 @@ EXPORT void WCGVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	case 58: vout(r, VI(-1)); break;
 	case 22: vtext(b, t, sizeof t); { char o[2048]; format_date(&ch->p, vdbl(a), t, o, sizeof o); vout(r, VS(o)); } break;
 	case 26: vout(r, VT(next_date(vdbl(a), vint(b), x.vt == VT_EMPTY ? 1 : vint(x)))); break;
-	case 51: vout(r, VB(vdbl(a) >= floor(first_date(ch)))); break;
+	case 51: vout(r, VB(vdbl(a) >= first_date(ch) && vdbl(a) < vis_end(c))); break;
 	case 52: vout(r, VB(nonworking(c, vdbl(a)))); break;
 	case 60: vout(r, pgetd(&ch->p, kf("sel%d", (int)floor(vdbl(a)), 0, 0), VT_BOOL)); break;
 	case 85: case 86: vout(r, pfind(&ch->p, kf("V%d", id, 0, 0)) ? pget(&ch->p, kf("V%d", id, 0, 0), 0) : VT(first_date(ch))); break;
-	case 87:
-		if (vnum(a) && vnum(b)) {
-			int unit = pint(&ch->p, "I28", 0);
-			double d = vdbl(a);
-			for (n = 0; d < vdbl(b) && n < 100000; n++) d = next_date(d, unit, 1);
-			vout(r, VI(n));
-		} else vout(r, VI(0));
-		break;
-	case 102: case 103: vout(r, VS("")); break;
+	case 87: vout(r, VI(vnum(a) && vnum(b) ? units_between(vdbl(a), vdbl(b), pint(&ch->p, "I28", 0), 1) : vis_units(c, &n, &n))); break;
+	case 102: case 103: undo_list(c, id == 103, a.vt == VT_EMPTY ? -1 : vint(a), b.vt == VT_EMPTY ? -1 : vint(b), t, sizeof t); vout(r, VS(t)); break;
 	case 74: vout(r, pget(&ch->p, kf("V74.%d", vint(a), 0, 0), 0)); break;
 	default: vout(r, pget(&ch->p, kf("V%d", id, 0, 0), 0));
 	}
@@ -1876,14 +2096,22 @@ EXPORT void WCSVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 {
 	Obj *ch = O(h, T_CHART);
 	Ctl *c = C(h);
-	Val a = vin(&p1), x = vin(&v), b = vin(&p2);
-	int n;
+	Val a = vin(&p1), x = vin(&v), b = vin(&p2), z = vin(&p3);
+	int n, u, k;
 	if (!ch) goto done;
 	switch (id) {
 	case 2: pset(&ch->p, kf("V2.%d", vint(a), 0, 0), x); break;
-	case 18: set_first_date(ch, vdbl(a)); break;
+	case 18: /* ScrollTo: the date at the left (also when no alignment is given), centre or right */
+		n = vis_units(c, &u, &k);
+		set_first_date(ch, next_date(vdbl(a), u, vint(b) == 1 ? -(n / 2) * k : vint(b) == 2 && n ? -(n - 1) * k : 0));
+		break;
 	case 19: set_first_date(ch, vdbl(x)); break;
-	case 27: pset(&ch->p, "zoom0", a); pset(&ch->p, "zoom1", b); set_first_date(ch, vdbl(a)); break;
+	case 27: /* Zoom: with ChangeUnitWidth, UnitWidth such that start to end fills the chart area */
+		pset(&ch->p, "zoom0", a); pset(&ch->p, "zoom1", b);
+		vis_units(c, &u, &k);
+		if (vas(z, VT_BOOL).i && (k = units_between(vdbl(a), vdbl(b), u, k))) pint_set(&ch->p, "I9", chart_width(c) / k);
+		set_first_date(ch, vdbl(a));
+		break;
 	case 48: if (!nwdate_find(c, vdbl(a))) { n = onew(T_GRP, ch->ctl, 0); tab[n]->d1 = floor(vdbl(a)); lins(&c->nwdates, -1, n); } break;
 	case 49: ldel(&c->nwdates, nwdate_find(c, vdbl(a))); break;
 	case 50: c->nwdates.n = 0; break;
@@ -1891,11 +2119,11 @@ EXPORT void WCSVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	case 61: for (n = ch->p.n - 1; n >= 0; n--) if (!strncmp(ch->p.a[n].k, "sel", 3)) pdel(&ch->p, ch->p.a[n].k); break;
 	case 69: remove_selection(c); break;
 	case 74: pset(&ch->p, kf("V74.%d", vint(a), 0, 0), x); break;
-	case 105: break;
+	case 105: c->grp = vint(a); c->open = NULL; break;
 	default: pset(&ch->p, kf("V%d", id, 0, 0), x);
 	}
 done:
-	vfree(&a); vfree(&x); vfree(&b);
+	vfree(&a); vfree(&x); vfree(&b); vfree(&z);
 }
 EXPORT int WLvlGInt(intptr_t h, int id) { Obj *o = O(h, T_LEVEL); return o ? pint(&o->p, kf("I%d", id, 0, 0), 0) : 0; }
 EXPORT void WLvlSInt(intptr_t h, int id, int v) { Obj *o = O(h, T_LEVEL); if (o) pint_set(&o->p, kf("I%d", id, 0, 0), v); }
@@ -1996,7 +2224,7 @@ EXPORT int WIZooms(intptr_t h, int id, VARIANT p, VARIANT *r)
 	switch (id) {
 	case 0: x = izoom(l, k, 0); break;
 	case 2:
-		if (!vnum(k) || (x = izoom(l, k, 1))) break;
+		if (!vnum(k) || izoom(l, k, 0)) break; /* a date inside a zoom makes no unit: 0 */
 		x = onew(T_IZ, l->ctl, (int)h);
 		tab[x]->d1 = vdbl(k);
 		tab[x]->d2 = next_date(vdbl(k), WCGInt(c->chart, 28), 1);
@@ -2465,6 +2693,7 @@ static int state_load(Ctl *c, const char *path)
 		else tab[h]->type = 0;
 	}
 	c->links.n = c->groups.n = c->sums.n = c->nwdates.n = 0;
+	undo_clear(c);
 	/* new handles for the saved objects */
 	for (s = buf; (s = strstr(s, "<o ")); s++) nobj++;
 	lmap_old = realloc(lmap_old, (nobj + 1) * sizeof(int)); lmap_new = realloc(lmap_new, (nobj + 1) * sizeof(int)); lmap_n = 0;
