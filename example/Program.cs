@@ -22,10 +22,8 @@ namespace Example
 			form.Controls.Add(g);
 
 			g.BeginUpdate();
-			g.HeaderVisible = true;
 			g.DrawGridLines = GridLinesEnum.exHLines;
 			g.BackColorAlternate = Color.FromArgb(240, 240, 255);
-			g.FilterBarCaption = "filtered";
 			foreach (string caption in new string[] { "Task", "Start", "End" })
 			{
 				Column c = g.Columns.Add(caption);
@@ -68,20 +66,8 @@ namespace Example
 			task.Filter = "*i*";
 			g.ApplyFilter();
 			g.EndUpdate();
-			Console.WriteLine("Version: " + g.Version);
-			Console.WriteLine("HeaderVisible: " + g.HeaderVisible);
-			Console.WriteLine("DrawGridLines: " + g.DrawGridLines);
-			Console.WriteLine("BackColorAlternate: " + g.BackColorAlternate);
-			Console.WriteLine("FilterBarCaption: " + g.FilterBarCaption);
-			foreach (Column c in g.Columns)
-				Console.WriteLine("Column " + c.Index + ": " + c.Caption + ", width " + c.Width + ", " + c.Alignment);
-			Console.WriteLine("Task editor: " + kind.EditType + ", item 2 is " + kind.get_FindItem(2));
-			Console.WriteLine("Chart: from " + chart.FirstVisibleDate.ToShortDateString() + ", pane " + chart.PaneWidthLeft + ", " + chart.LevelCount + " levels, top level " + chart.get_Level(0).Label);
-			Console.WriteLine("Bar type " + work.Name + ": " + work.Color.Name + ", " + work.Pattern);
 			Console.WriteLine("Bar b of Build: " + items.get_BarStart(build, "b").ToShortDateString() + " - " + items.get_BarEnd(build, "b").ToShortDateString() + ", " + items.get_BarDuration(build, "b") + " days");
 			Console.WriteLine("Link design-build: from " + items.get_CellCaption(items.get_LinkStartItem("design-build"), 0) + " to " + items.get_CellCaption(items.get_LinkEndItem("design-build"), 0));
-			Console.WriteLine("Conditional format " + late.Key + ": " + late.Expression + ", bold " + late.Bold + ", valid " + late.Valid);
-			Console.WriteLine("Filter on Task: " + task.FilterType + " " + task.Filter);
 			for (int i = 0; i < items.ItemCount; i++)
 			{
 				int item = items.get_ItemByIndex(i);

@@ -3,8 +3,8 @@
  * "exg2antt.net" that the wrapper in src/ forwards every member to. It is not that library.
  *
  * It keeps the control's state (settings, columns, items and cells, bars, links, bar types,
- * levels, inside zooms, conditional formats, skins, editors) in one handle table, hands back
- * what the wrapper sets, does the plain computations that need no drawing (dates, counts,
+ * levels, inside zooms, conditional formats, skins, editors) in one handle table, starts every
+ * property at the value src/ declares, hands back what the wrapper sets, does the plain computations that need no drawing (dates, counts,
  * finds, sorting, filtering), and sends the control's events to its window through Mono's
  * Windows Forms. Managed objects (DateTime, IntPtr, arrays) cross through the running Mono
  * runtime; the file is built with `pkg-config --cflags mono-2` and not linked to Mono.
@@ -13,6 +13,7 @@
  * (fonts, bitmaps, image lists, device contexts) back into objects (their getters give 0), or
  * decide anything by the runtime key, which it only stores.
  */
+#define _GNU_SOURCE /* timegm */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -63,26 +64,19 @@ static int vnum(Val v) { return v.vt == VT_I4 || v.vt == VT_I2 || v.vt == VT_BOO
 static double vdbl(Val v) { return (v.vt == VT_R8 || v.vt == VT_DATE) ? v.d : v.vt == VT_BSTR ? atof(v.s) : (double)v.i; }
 static int vint(Val v) { return (v.vt == VT_R8 || v.vt == VT_DATE) ? (int)v.d : v.vt == VT_BSTR ? atoi(v.s) : (int)v.i; }
 
-/* Dates are OLE automation dates: days since 1899-12-30. */
+/* Dates are OLE automation dates: days since 1899-12-30. Civil dates come from the C library. */
 static long days_from_civil(long y, int m, int d)
 {
-	y -= m <= 2;
-	long era = (y >= 0 ? y : y - 399) / 400;
-	long yoe = y - era * 400;
-	long doy = (153 * (m + (m > 2 ? -3 : 9)) + 2) / 5 + d - 1;
-	return era * 146097 + yoe * 365 + yoe / 4 - yoe / 100 + doy - 719468;
+	struct tm t = { 0 };
+	t.tm_year = (int)y - 1900; t.tm_mon = m - 1; t.tm_mday = d;
+	return (long)(timegm(&t) / 86400);
 }
 static void civil_from_days(long z, int *y, int *m, int *d)
 {
-	z += 719468;
-	long era = (z >= 0 ? z : z - 146096) / 146097;
-	long doe = z - era * 146097;
-	long yoe = (doe - doe / 1460 + doe / 36524 - doe / 146096) / 365;
-	long doy = doe - (365 * yoe + yoe / 4 - yoe / 100);
-	long mp = (5 * doy + 2) / 153;
-	*d = (int)(doy - (153 * mp + 2) / 5 + 1);
-	*m = (int)(mp < 10 ? mp + 3 : mp - 9);
-	*y = (int)(yoe + era * 400 + (*m <= 2));
+	time_t s = (time_t)z * 86400;
+	struct tm t;
+	gmtime_r(&s, &t);
+	*y = t.tm_year + 1900; *m = t.tm_mon + 1; *d = t.tm_mday;
 }
 #define OA_EPOCH (-25569L) /* 1899-12-30 as days from 1970-01-01 */
 static double oa_make(int y, int m, int d, double frac) { return days_from_civil(y, m, d) - OA_EPOCH + frac; }
@@ -144,10 +138,9 @@ static unsigned short *bstr(const char *s)
 	int n = 0;
 	unsigned short *w = malloc(strlen((const char *)p) * 2 + 8), *q = w + 2;
 	while (*p) {
-		unsigned c = *p++;
-		if (c >= 0xF0) { c = (c & 7) << 18; c |= (*p++ & 63) << 12; c |= (*p++ & 63) << 6; c |= *p++ & 63; }
-		else if (c >= 0xE0) { c = (c & 15) << 12; c |= (*p++ & 63) << 6; c |= *p++ & 63; }
-		else if (c >= 0xC0) { c = (c & 31) << 6; c |= *p++ & 63; }
+		unsigned c = *p++, k = c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : c >= 0xC0 ? 1 : 0, i;
+		for (i = 0; i < k && (p[i] & 0xC0) == 0x80; i++) ;
+		if (k && i == k) for (c &= 0x3F >> k; k--; ) c = c << 6 | (*p++ & 63); /* else not UTF-8: the byte as Latin-1 */
 		if (c >= 0x10000) { c -= 0x10000; q[n++] = (unsigned short)(0xD800 + (c >> 10)); c = 0xDC00 + (c & 1023); }
 		q[n++] = (unsigned short)c;
 	}
@@ -213,7 +206,7 @@ static Val obj_val(MonoObject *o, void *disp)
 	else if (!strcmp(n, "Boolean")) v = VB(*(uint8_t *)u);
 	else if (!strcmp(n, "Double")) v = VD(*(double *)u);
 	else if (!strcmp(n, "Single")) v = VD(*(float *)u);
-	else if (!strcmp(n, "String")) { char *s = mono_string_to_utf8((MonoString *)o); v = VS(strdup(s)); mono_free(s); }
+	else if (!strcmp(n, "String")) { char *s = mono_string_to_utf8((MonoString *)o); v = VS(strdup(s ? s : "")); mono_free(s); }
 	else if (!strcmp(n, "DateTime")) {
 		static MonoMethod *m;
 		if (!m) m = corlib("System", "DateTime", "ToOADate", 0);
@@ -262,11 +255,12 @@ static Val vin(const VARIANT *x)
 	}
 	return v;
 }
-/* Out: a fresh VARIANT the runtime takes over. */
+/* Out: a fresh VARIANT the runtime takes over, in place of the one it seeded ("" is freed here). */
+static void vclear(VARIANT *r) { if (r->vt == VT_BSTR && r->u.p) free((int *)r->u.p - 1); memset(r, 0, sizeof *r); }
 static void vout(VARIANT *r, Val v)
 {
 	if (!r) return;
-	memset(r, 0, sizeof *r);
+	vclear(r);
 	switch (v.vt) {
 	case VT_EMPTY: return;
 	case VT_BOOL: r->vt = VT_BOOL; r->u.s = v.i ? -1 : 0; return;
@@ -281,7 +275,7 @@ static void vout(VARIANT *r, Val v)
 }
 static void oout(VARIANT *r, MonoObject *o)
 {
-	memset(r, 0, sizeof *r);
+	vclear(r);
 	if (o) { r->vt = VT_DISPATCH; r->u.p = to_disp(o); }
 }
 /* A value as the type the wrapper casts to: VT_I4, VT_BOOL, VT_R8 or VT_BSTR. */
@@ -2274,18 +2268,22 @@ EXPORT int WAppInt(intptr_t h, int id, int prop, VARIANT v)
 	Val x = vin(&v);
 	int i, r = 0;
 	if (o) {
-		if (id == 1) { if ((r = x.vt != VT_EMPTY && !(x.vt == VT_BSTR && !*x.s))) pset(&o->p, kf("skin%d", prop, 0, 0), x); }
+		FILE *f = x.vt == VT_BSTR && strchr(x.s, '.') ? fopen(x.s, "rb") : NULL; /* a string with a dot names a skin file */
+		if (f) fclose(f);
+		if (id == 1 && (r = x.vt != VT_EMPTY && !(x.vt == VT_BSTR && (!*x.s || (strchr(x.s, '.') && !f))))) pset(&o->p, kf("skin%d", prop, 0, 0), x);
 		else if (id == 2) pdel(&o->p, kf("skin%d", prop, 0, 0));
 		else if (id == 3) for (i = o->p.n - 1; i >= 0; i--) pdel(&o->p, o->p.a[i].k);
 	}
 	vfree(&x);
 	return r;
 }
-/* An expression the stand-in can read: not empty, parentheses and quotes balanced, no dangling operator. */
+/* An expression the stand-in can read: not empty, parentheses and quotes balanced, no dangling
+   operator (a sign, or a word: and, or, xor, not, mod). */
 static int expr_valid(const char *s)
 {
-	int depth = 0, q = 0;
-	const char *e;
+	static const char *words[] = { "and", "or", "xor", "not", "mod" };
+	int depth = 0, q = 0, i;
+	const char *e, *w;
 	while (*s == ' ') s++;
 	if (!*s) return 0;
 	for (e = s; *e; e++) {
@@ -2294,6 +2292,8 @@ static int expr_valid(const char *s)
 		else if (!q && *e == ')' && --depth < 0) return 0;
 	}
 	while (e > s && e[-1] == ' ') e--;
+	for (w = e; w > s && isalpha((unsigned char)w[-1]); w--) ;
+	for (i = 0; i < 5; i++) if (e - w == (int)strlen(words[i]) && !strncasecmp(w, words[i], e - w) && (w == s || w[-1] == ' ' || w[-1] == ')')) return 0;
 	return !q && !depth && !strchr("=<>+-*/(", e[-1]);
 }
 EXPORT int WCFmts(intptr_t h, int id, VARIANT p1, VARIANT p2)
@@ -2476,6 +2476,7 @@ static void put_items(Ctl *c, int parent, Val arr)
 	MonoClass *k = o ? mono_object_get_class(o) : NULL;
 	int rank = k ? mono_class_get_rank(k) : 0, rows, cols, i, j;
 	Val cell[256];
+	if (parent && !IT(parent)) return; /* no such parent: nothing is added */
 	if (!rank) { if (arr.vt != VT_EMPTY) put_row(c, parent, &arr, 1); return; }
 	rows = arr_len(o, 0);
 	cols = rank == 2 ? arr_len(o, 1) : 1;
@@ -2623,13 +2624,14 @@ static char *xml_unescape(const char *s, const char *e)
 	*q = 0;
 	return o;
 }
-/* Reads one <v> or <p> element at s; returns the end of it. */
+/* Reads one <v> or <p> element at s; returns the end of it, or NULL where it is broken. */
 static const char *xml_read_val(const char *s, Val *v)
 {
-	char t[16];
-	const char *body = strchr(s, '>') + 1, *end = strstr(body, "</");
-	char *text = xml_unescape(body, end);
+	char t[16], *text;
+	const char *body = strchr(s, '>'), *end = body ? strstr(body, "</") : NULL;
 	*v = VE;
+	if (!end || !strchr(end, '>')) return NULL;
+	text = xml_unescape(body + 1, end);
 	v->vt = atoi(xml_attr(s, "t", t, sizeof t));
 	if (v->vt == VT_R8 || v->vt == VT_DATE) v->d = atof(text);
 	else if (v->vt == VT_BSTR) { v->s = text; text = NULL; }
@@ -2685,7 +2687,7 @@ static int state_load(Ctl *c, const char *path)
 	buf = calloc(1, n + 1);
 	n = (long)fread(buf, 1, n, f);
 	fclose(f);
-	if (!strstr(buf, "<exg2antt>") || !(ctl = strstr(buf, "<ctl"))) { free(buf); return 0; }
+	if (!strstr(buf, "<exg2antt>") || !(ctl = strstr(buf, "<ctl")) || !strstr(ctl, "</exg2antt>")) { free(buf); return 0; } /* not XML, or cut off */
 	/* the current state goes */
 	for (h = 1; h < ntab; h++) {
 		if (!alive_in(c, h)) continue;
@@ -2708,6 +2710,7 @@ static int state_load(Ctl *c, const char *path)
 		Obj *o = tab[remap(atoi(xml_attr(s, "h", t, sizeof t)))];
 		const char *end = strstr(s, "</o>");
 		Val v;
+		if (!end) break;
 		o->parent = remap(atoi(xml_attr(s, "parent", t, sizeof t)));
 		o->a = atoi(xml_attr(s, "a", t, sizeof t));
 		o->b = atoi(xml_attr(s, "b", t, sizeof t));
@@ -2719,10 +2722,10 @@ static int state_load(Ctl *c, const char *path)
 		xml_read_list(s, "kids", &o->kids);
 		xml_read_list(s, "more", &o->more);
 		s = strchr(s, '>') + 1;
-		if (!strncmp(s, "<v ", 3)) { s = xml_read_val(s, &v); vfree(&o->v); o->v = v; }
-		while ((s = strstr(s, "<p ")) && s < end) {
+		if (!strncmp(s, "<v ", 3) && (s = xml_read_val(s, &v))) { vfree(&o->v); o->v = v; }
+		while (s && (s = strstr(s, "<p ")) && s < end) {
 			char *k = xml_unescape(xml_attr(s, "k", t, sizeof t), t + strlen(t));
-			s = xml_read_val(s, &v);
+			if (!(s = xml_read_val(s, &v))) { free(k); break; }
 			if (is_handle_key(k)) v.i = remap((int)v.i);
 			pset(&o->p, k, v);
 			vfree(&v); free(k);

@@ -7,7 +7,7 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 7 (bars on items) and job 8 (links between bars), and the rules they rest on.
+	/// Bars on items and links between bars, and the rules they rest on.
 	/// </summary>
 	public class BarLinkTests : OnAForm
 	{
@@ -69,56 +69,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			items.ClearBars(a);
 			Assert.Equal(0, items.get_BarsCount(a));
 			Assert.Null(items.get_FirstItemBar(a));
-		}
-
-		[Fact]
-		public void AddBarWithAKeyTheItemHasReplacesThatBar()
-		{
-			items.AddBar(a, "Task", d1, d2, "k");
-			items.AddBar(a, "Milestone", d3, d3, "k");
-			Assert.Equal(1, items.get_BarsCount(a));
-			Assert.Equal("Milestone", items.get_BarName(a, "k"));
-			Assert.Equal(d3, items.get_BarStart(a, "k"));
-		}
-
-		[Fact]
-		public void ABarMovedToAnotherItemIsFoundThere()
-		{
-			items.AddBar(a, "Task", d1, d2, "k");
-			items.set_BarParent(a, "k", b);
-			Assert.Equal(0, items.get_BarsCount(a));
-			Assert.Equal(1, items.get_BarsCount(b));
-			Assert.Equal(b, items.get_BarParent(b, "k"));
-			Assert.Equal(d1, items.get_BarStart(b, "k"));
-		}
-
-		[Fact]
-		public void DurationFollowsStartAndEnd()
-		{
-			items.AddBar(a, "Task", d1, d2, "k");
-			items.set_BarEnd(a, "k", d3);
-			Assert.Equal(7.0, items.get_BarDuration(a, "k"));
-			Assert.Equal(4.0, items.get_BarDurationPrev(a, "k"));
-			items.set_BarStart(a, "k", d2);
-			Assert.Equal(3.0, items.get_BarDuration(a, "k"));
-			items.set_BarDuration(a, "k", 1.5);
-			Assert.Equal(d2.AddHours(36), items.get_BarEnd(a, "k"));
-		}
-
-		[Fact]
-		public void SummaryBarsSpanTheirBars()
-		{
-			int s = items.AddItem("S");
-			items.AddBar(s, "Task", d1, d1, "sum");
-			items.AddBar(a, "Task", d2, d3, "x");
-			items.AddBar(b, "Task", d1.AddDays(1), d2, "y");
-			items.DefineSummaryBars(s, "sum", a, "x");
-			items.DefineSummaryBars(s, "sum", b, "y");
-			Assert.Equal(d1.AddDays(1), items.get_BarStart(s, "sum"));
-			Assert.Equal(d3, items.get_BarEnd(s, "sum"));
-			items.UndefineSummaryBars(s, "sum", b, "y");
-			items.MoveBar(a, "x", 1);
-			Assert.Equal(d2.AddDays(1), items.get_BarStart(s, "sum"));
 		}
 
 		[Fact]

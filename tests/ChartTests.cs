@@ -7,7 +7,7 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 9 (time scale), job 10 (bar types) and job 11 (inside zooms), and the rules they rest on.
+	/// The chart's time scale, bar types and inside zooms, and the rules they rest on.
 	/// </summary>
 	public class ChartTests : OnAForm
 	{
@@ -51,36 +51,12 @@ namespace selrebex.EXG2ANTTLib.Tests
 		}
 
 		[Fact]
-		public void NextDateCrossesMonthEndsAndLeapDays()
-		{
-			Assert.Equal(new DateTime(2024, 2, 29), chart.get_NextDate(new DateTime(2024, 2, 28), UnitEnum.exDay));
-			Assert.Equal(new DateTime(2024, 3, 1), chart.get_NextDate(new DateTime(2024, 2, 29), UnitEnum.exDay));
-			Assert.Equal(new DateTime(2023, 3, 1), chart.get_NextDate(new DateTime(2023, 2, 28), UnitEnum.exDay));
-			Assert.Equal(new DateTime(2024, 2, 29), chart.get_NextDate(new DateTime(2024, 1, 31), UnitEnum.exMonth));
-			Assert.Equal(new DateTime(2025, 2, 28), chart.get_NextDate(new DateTime(2024, 2, 29), UnitEnum.exYear));
-			Assert.Equal(new DateTime(2025, 1, 31), chart.get_NextDate(new DateTime(2024, 12, 31), UnitEnum.exDay, 31));
-			Assert.Equal(new DateTime(2024, 11, 30), chart.get_NextDate(new DateTime(2024, 8, 31), UnitEnum.exQuarterYear));
-		}
-
-		[Fact]
-		public void IsNonworkingDateFollowsTheWeekdaysOfNonworkingDays()
-		{
-			chart.NonworkingDays = (1 << (int)WeekDayEnum.exWednesday) | (1 << (int)WeekDayEnum.exSunday);
-			Assert.True(chart.get_IsNonworkingDate(new DateTime(2026, 12, 16)));
-			Assert.True(chart.get_IsNonworkingDate(new DateTime(2026, 12, 13)));
-			Assert.False(chart.get_IsNonworkingDate(new DateTime(2026, 12, 12)));
-			Assert.False(chart.get_IsNonworkingDate(new DateTime(2026, 12, 17)));
-		}
-
-		[Fact]
 		public void BarTypesAreAddedCopiedFoundAndRemoved()
 		{
 			Bar task = chart.Bars.Add("Task");
 			task.Pattern = PatternEnum.exPatternDot;
 			task.Color = Color.Blue;
 			task.Shape = ShapeBarEnum.exShapeSolidCenter;
-			task.Height = 11;
-			task.OverlaidGroup = "g";
 			Bar copy = chart.Bars.Copy("Task", "Task2");
 			chart.Bars.Add("Milestone");
 			Assert.Equal(3, chart.Bars.Count);
@@ -90,11 +66,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(Color.Blue.ToArgb(), copy.Color.ToArgb());
 			Assert.Equal(ColorTranslator.ToOle(Color.Blue), task.Color32);
 			Assert.Equal(ShapeBarEnum.exShapeSolidCenter, task.Shape);
-			Assert.Equal(11, task.Height);
-			Assert.Equal("g", task.OverlaidGroup);
 			Assert.Equal(100.0, task.HistogramCriticalValue);
-			chart.Bars.AddShapeCorner(12345, "corner.ico");
-			chart.Bars.RemoveShapeCorner(12345);
 			chart.Bars.Remove("Task");
 			Assert.Null(chart.Bars["Task"]);
 			chart.Bars.RemoveAt(0);

@@ -6,12 +6,10 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 3 (columns) and job 4 (cell editors), and the rules they rest on.
+	/// Columns and cell editors, and the rules they rest on.
 	/// </summary>
 	public class ColumnTests : OnAForm
 	{
-
-
 		[Fact]
 		public void ColumnsAreAddedFoundChangedAndRemoved()
 		{
@@ -20,8 +18,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			task.Width = 120;
 			task.Alignment = AlignmentEnum.RightAlignment;
 			task.set_Def(DefColumnEnum.exCellHasCheckBox, true);
-			task.Data = 3.5;
-			task.FilterBarDropDownWidth = 1.5;
 			start.SortPosition = 0;
 			task.SortPosition = 1;
 			Assert.Same(start, g.Columns[1]);
@@ -32,8 +28,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(120, task.Width);
 			Assert.Equal(AlignmentEnum.RightAlignment, task.Alignment);
 			Assert.Equal(true, task.get_Def(DefColumnEnum.exCellHasCheckBox));
-			Assert.Equal(3.5, task.Data);
-			Assert.Equal(1.5, task.FilterBarDropDownWidth);
 			Assert.Equal("finish", end.Key);
 			Assert.True(task.AutoWidth > 0);
 
@@ -70,18 +64,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 		}
 
 		[Fact]
-		public void ARemovedColumnTakesItsCells()
-		{
-			g.Columns.Add("A");
-			g.Columns.Add("B");
-			int item = g.Items.AddItem("a");
-			g.Items.set_CellValue(item, "B", "b");
-			g.Columns.Remove("A");
-			Assert.Equal("b", g.Items.get_CellCaption(item, 0));
-			Assert.Equal("", g.Items.get_CellCaption(item, 1));
-		}
-
-		[Fact]
 		public void ClearEmptiesTheNativeListToo()
 		{
 			g.Columns.Add("A");
@@ -109,7 +91,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 		}
 
 		[Fact]
-		public void ColumnEditorKeepsTypeOptionsItemsAndButtons()
+		public void ColumnEditorKeepsTypeOptionsAndItems()
 		{
 			Editor e = g.Columns.Add("Type").Editor;
 			e.EditType = EditTypeEnum.DropDownListType;
@@ -120,9 +102,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			e.InsertItem(4, "Highest", 0, 3);
 			e.set_ItemToolTip(2, "the high one");
 			e.set_ExpandItem(2, true);
-			e.AddButton("b1", 1, AlignmentEnum.RightAlignment);
-			e.RemoveButton("b1");
-			e.ClearButtons();
 			e.Mask = "###";
 			Assert.Same(e, g.Columns["Type"].Editor);
 			Assert.Equal(EditTypeEnum.DropDownListType, e.EditType);

@@ -7,7 +7,7 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 1 (the control on a form) and job 2 (its own settings read back).
+	/// The control hosted on a form, and its own settings read back.
 	/// </summary>
 	public class ControlTests
 	{

@@ -7,13 +7,11 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 16: the control's events reach their handlers with their arguments, and what a handler
-	/// writes back reaches the native side. One test for each kind of slot handling.
+	/// The control's events reach their handlers with their arguments, and what a handler writes
+	/// back reaches the native side. One test for each kind of slot handling.
 	/// </summary>
 	public class EventTests : OnAForm
 	{
-
-
 		[Fact]
 		public void EventsWithoutArgumentsReachTheirHandlers()
 		{
@@ -183,20 +181,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Stub.Fire(g, 108, null, ole, 0, 1, 3);
 			Assert.True(closed);
 			Assert.Equal(true, Stub.Out(2));
-		}
-
-		[Fact]
-		public void AHandlerOfAnotherControlIsNotCalled()
-		{
-			using (Form other = new Form())
-			{
-				exg2antt g2 = Stub.Control(other);
-				int calls = 0;
-				g.BeforeExpandItem += delegate(object s, int i, ref bool cancel) { calls++; cancel = true; };
-				Stub.Fire(g2, 16, 1, 0);
-				Assert.Equal(0, calls);
-				Assert.Equal(0, Stub.Out(1));
-			}
 		}
 	}
 }

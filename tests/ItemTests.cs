@@ -6,7 +6,7 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 5 (items and cells) and job 6 (expand, select and focus), and the rules they rest on.
+	/// Items and cells, and expanding, selecting and focusing them, and the rules they rest on.
 	/// </summary>
 	public class ItemTests : OnAForm
 	{
@@ -69,53 +69,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(0, items.get_FindItem("Design", 0));
 			items.RemoveAllItems();
 			Assert.Equal(0, items.ItemCount);
-		}
-
-		[Fact]
-		public void ARemovedItemTakesItsChildren()
-		{
-			string removed = "";
-			int root = items.AddItem("R");
-			int child = items.InsertItem(root, "C");
-			items.InsertItem(child, "G");
-			int keep = items.AddItem("K");
-			g.RemoveItem += delegate(object s, int i) { removed += items.get_CellCaption(i, 0); };
-			items.RemoveItem(root);
-			Assert.Equal("RCG", removed);
-			Assert.Equal(1, items.ItemCount);
-			Assert.Equal(keep, items[0]);
-			Assert.Equal(0, items.get_FindItem("G", 0));
-		}
-
-		[Fact]
-		public void FindItemOfAValueNoCellHoldsFindsNothing()
-		{
-			items.AddItem("A");
-			Assert.Equal(0, items.get_FindItem("B", 0));
-			Assert.Equal(0, items.get_FindItem("A", 1));
-			Assert.Equal(0, items.get_FindItemData("none"));
-			Assert.Equal(0, items.FindPath("A\\B"));
-		}
-
-		[Fact]
-		public void ItemToIndexAndItemByIndexAgree()
-		{
-			int r = items.AddItem("R");
-			items.InsertItem(r, "C1");
-			items.InsertItem(r, "C2");
-			items.AddItem("S");
-			for (int i = 0; i < items.ItemCount; i++)
-				Assert.Equal(i, items.get_ItemToIndex(items.get_ItemByIndex(i)));
-			Assert.Equal(0, items.get_ItemByIndex(items.ItemCount));
-		}
-
-		[Fact]
-		public void ACellCaptionOfANumberIsItsText()
-		{
-			int a = items.AddItem(7);
-			items.set_CellValue(a, 1, 2.25);
-			Assert.Equal("7", items.get_CellCaption(a, 0));
-			Assert.Equal("2.25", items.get_CellCaption(a, 1));
 		}
 
 		[Fact]

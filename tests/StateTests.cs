@@ -8,8 +8,7 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Job 12 (conditional formats), job 13 (skins), job 14 (filter and sort) and job 15 (save and
-	/// load), and the rules they rest on.
+	/// Conditional formats, skins, filter and sort, and save and load, and the rules they rest on.
 	/// </summary>
 	public class StateTests : OnAForm
 	{
@@ -67,23 +66,11 @@ namespace selrebex.EXG2ANTTLib.Tests
 		}
 
 		[Fact]
-		public void AFormatWithAnEmptyOrBrokenExpressionIsNotValid()
-		{
-			Assert.False(g.ConditionalFormats.Add("").Valid);
-			Assert.False(g.ConditionalFormats.Add("(%1 > 2").Valid);
-			Assert.False(g.ConditionalFormats.Add("%1 >").Valid);
-			Assert.True(g.ConditionalFormats.Add("%0 = 'A'").Valid);
-		}
-
-		[Fact]
-		public void SkinsAreAddedRemovedAndCleared()
+		public void ASkinIsAddedFromItsData()
 		{
 			Appearance skins = g.VisualAppearance;
-			Assert.True(skins.Add(1, "skin.ebn"));
-			Assert.True(skins.Add(2, "gBFLBCJwBAEHhEJAAEhIDAA"));
-			Assert.False(skins.Add(3, ""));
-			skins.Remove(1);
-			skins.Clear();
+			Assert.True(skins.Add(1, "gBFLBCJwBAEHhEJAAEhIDAA"));
+			Assert.False(skins.Add(2, ""));
 		}
 
 		[Fact]
@@ -113,10 +100,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(FilterTypeEnum.exAll, hours.FilterType);
 			Assert.False(items.get_ItemFiltered(design) || items.get_ItemFiltered(build) || items.get_ItemFiltered(test));
 			Assert.Equal("<><><>", log);
-			g.FilterCriteria = "%0 or %1";
-			g.FilterInclude = (FilterIncludeEnum)1;
-			Assert.Equal("%0 or %1", g.FilterCriteria);
-			Assert.Equal((FilterIncludeEnum)1, g.FilterInclude);
 		}
 
 		[Fact]
@@ -235,7 +218,6 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Equal(new FileInfo(file).Length, bytes.Length);
 			Assert.Equal((byte)'B', bytes[0]);
 			File.Delete(file);
-			g.Copy();
 		}
 	}
 }

@@ -7,10 +7,6 @@ using selrebex.EXG2ANTTLib;
 namespace selrebex.EXG2ANTTLib.Tests
 {
 	/// <summary>
-	/// Test helpers: a control on a shown form, and the stand-in's extra export that fires the events
-	/// a person's mouse or keys would cause.
-	/// </summary>
-	/// <summary>
 	/// A test class's control, on a shown form that each test disposes.
 	/// </summary>
 	public abstract class OnAForm : IDisposable
