@@ -836,7 +836,7 @@ EXPORT void WLColSInt(intptr_t h, int id, int v)
 	int ctl, i;
 	if (!o) return;
 	ctl = o->ctl;
-	if (id == 12 || id == 45) col_move(O(o->parent, T_COLS), (int)h, v, id == 12);
+	if ((id == 12 || id == 45) && col_of(h) >= 0) col_move(O(o->parent, T_COLS), (int)h, v, id == 12);
 	else pint_set(&o->p, kf("I%d", id, 0, 0), v);
 	if (id == 2 || id == 12) fire0(ctl, 19);
 	if (id == 25 && v && (i = col_of(h)) >= 0) sort_items(C(ctl), 0, i, v == 1, 1);
@@ -2103,7 +2103,7 @@ EXPORT void WCSVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	case 27: /* Zoom: with ChangeUnitWidth, UnitWidth such that start to end fills the chart area */
 		pset(&ch->p, "zoom0", a); pset(&ch->p, "zoom1", b);
 		vis_units(c, &u, &k);
-		if (vas(z, VT_BOOL).i && (k = units_between(vdbl(a), vdbl(b), u, k))) pint_set(&ch->p, "I9", chart_width(c) / k);
+		if (vas(z, VT_BOOL).i && chart_width(c) > 0 && (k = units_between(vdbl(a), vdbl(b), u, k))) pint_set(&ch->p, "I9", chart_width(c) / k);
 		set_first_date(ch, vdbl(a));
 		break;
 	case 48: if (!nwdate_find(c, vdbl(a))) { n = onew(T_GRP, ch->ctl, 0); tab[n]->d1 = floor(vdbl(a)); lins(&c->nwdates, -1, n); } break;
