@@ -4,8 +4,9 @@
  *
  * It keeps the control's state (settings, columns, items and cells, bars, links, bar types,
  * levels, inside zooms, conditional formats, skins, editors) in one handle table, starts every
- * property at the value src/ declares, hands back what the wrapper sets, does the plain computations that need no drawing (dates, counts,
- * finds, sorting, filtering), and sends the control's events to its window through Mono's
+ * property at the value src/ declares, hands back what the wrapper sets, does the plain
+ * computations that need no drawing (dates, counts, finds, sorting, filtering, undo and redo),
+ * and sends the control's events to its window through Mono's
  * Windows Forms. Managed objects (DateTime, IntPtr, arrays) cross through the running Mono
  * runtime; the file is built with `pkg-config --cflags mono-2` and not linked to Mono.
  *
@@ -409,21 +410,26 @@ static const struct { int kind; const char *k; int vt; double n; const char *s; 
 	{ T_CF, "V9", VT_BOOL, 1 }, { T_CF, "V11", VT_I4, -1 },
 	{ T_IZS, "width", VT_I4, 128 }, { T_ITEM, "I188", VT_I4, -1 },
 };
-static Val pval(Props *p, const char *k)
+static Val dflt(int kind, const char *k)
 {
-	Val *v = pfind(p, k);
 	int i;
-	if (v) return *v;
 	for (i = 0; i < (int)(sizeof defaults / sizeof *defaults); i++)
-		if (defaults[i].kind == p->kind && !strcmp(defaults[i].k, k)) {
+		if (defaults[i].kind == kind && !strcmp(defaults[i].k, k)) {
 			Val d = { defaults[i].vt, (long long)defaults[i].n, defaults[i].n, (char *)defaults[i].s, NULL };
 			return d;
 		}
 	return VE;
 }
+static Val pval(Props *p, const char *k) { Val *v = pfind(p, k); return v ? *v : dflt(p->kind, k); }
 static Val pget(Props *p, const char *k, int vt) { Val v = pval(p, k); return vas(v, v.vt == VT_EMPTY ? VT_EMPTY : vt); }
 static Val pgetd(Props *p, const char *k, int vt) { return vas(pval(p, k), vt); }
-static int pint(Props *p, const char *k, int def) { Val v = pval(p, k); return v.vt == VT_EMPTY && !pfind(p, k) ? def : vint(v); }
+static int pint(Props *p, const char *k, int def)
+{
+	Val *v = pfind(p, k), d;
+	if (v) return vint(*v);
+	d = dflt(p->kind, k);
+	return d.vt == VT_EMPTY ? def : vint(d);
+}
 static void pint_set(Props *p, const char *k, int x) { pset(p, k, VI(x)); }
 static const char *kf(const char *fmt, int a, int b, int c)
 {
@@ -2057,7 +2063,7 @@ EXPORT void WCGVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	Ctl *c = C(h);
 	Val a = vin(&p1), b = vin(&p2), x = vin(&p3);
 	char t[4096];
-	int n;
+	int n, u;
 	if (!ch) goto done;
 	switch (id) {
 	case 2: vout(r, pgetd(&ch->p, kf("V2.%d", vint(a), 0, 0), VT_I4)); break;
@@ -2078,7 +2084,7 @@ EXPORT void WCGVar(intptr_t h, int id, VARIANT p1, VARIANT p2, VARIANT p3, VARIA
 	case 52: vout(r, VB(nonworking(c, vdbl(a)))); break;
 	case 60: vout(r, pgetd(&ch->p, kf("sel%d", (int)floor(vdbl(a)), 0, 0), VT_BOOL)); break;
 	case 85: case 86: vout(r, pfind(&ch->p, kf("V%d", id, 0, 0)) ? pget(&ch->p, kf("V%d", id, 0, 0), 0) : VT(first_date(ch))); break;
-	case 87: vout(r, VI(vnum(a) && vnum(b) ? units_between(vdbl(a), vdbl(b), pint(&ch->p, "I28", 0), 1) : vis_units(c, &n, &n))); break;
+	case 87: vout(r, VI(vnum(a) && vnum(b) ? units_between(vdbl(a), vdbl(b), pint(&ch->p, "I28", 0), 1) : vis_units(c, &u, &n))); break;
 	case 102: case 103: undo_list(c, id == 103, a.vt == VT_EMPTY ? -1 : vint(a), b.vt == VT_EMPTY ? -1 : vint(b), t, sizeof t); vout(r, VS(t)); break;
 	case 74: vout(r, pget(&ch->p, kf("V74.%d", vint(a), 0, 0), 0)); break;
 	default: vout(r, pget(&ch->p, kf("V%d", id, 0, 0), 0));
@@ -2268,9 +2274,10 @@ EXPORT int WAppInt(intptr_t h, int id, int prop, VARIANT v)
 	Val x = vin(&v);
 	int i, r = 0;
 	if (o) {
-		FILE *f = x.vt == VT_BSTR && strchr(x.s, '.') ? fopen(x.s, "rb") : NULL; /* a string with a dot names a skin file */
+		int file = x.vt == VT_BSTR && strchr(x.s, '.'); /* a string with a dot names a skin file */
+		FILE *f = file ? fopen(x.s, "rb") : NULL;
 		if (f) fclose(f);
-		if (id == 1 && (r = x.vt != VT_EMPTY && !(x.vt == VT_BSTR && (!*x.s || (strchr(x.s, '.') && !f))))) pset(&o->p, kf("skin%d", prop, 0, 0), x);
+		if (id == 1 && (r = x.vt != VT_EMPTY && !(x.vt == VT_BSTR && (!*x.s || (file && !f))))) pset(&o->p, kf("skin%d", prop, 0, 0), x);
 		else if (id == 2) pdel(&o->p, kf("skin%d", prop, 0, 0));
 		else if (id == 3) for (i = o->p.n - 1; i >= 0; i--) pdel(&o->p, o->p.a[i].k);
 	}
@@ -2433,7 +2440,8 @@ static void filter_run(Ctl *c, int clear)
 		if (*crit) { crit_p = crit; crit_pass = pass; crit_n = n; ok[i] = crit_or(); }
 		else for (ok[i] = 1, j = 0; j < n; j++) ok[i] &= pass[j];
 	}
-	/* FilterInclude: with childs, the items under one that passes are shown; roots, only the root items are filtered */
+	/* FilterInclude: with childs, the items under one that passes are shown; roots, only the root
+	   items are filtered */
 	for (i = 0; i < l.n; i++) {
 		int up = IT(l.a[i])->parent, root = l.a[i], out = !ok[i];
 		while (IT(root)->parent) root = IT(root)->parent;
