@@ -1087,14 +1087,14 @@ static int selected_at(Ctl *c, int index, int *count)
 	if (count) *count = n;
 	return r;
 }
-static int select_all(Ctl *c, int on)
+static int select_all(Ctl *c, int on, int skip)
 {
 	List l = { 0 };
 	int i, changed = 0;
 	preorder(c, 0, &l);
 	for (i = 0; i < l.n; i++) {
 		Props *p = &tab[l.a[i]]->p;
-		if ((pint(p, "I150", 0) != 0) != on && (!on || pint(p, "I200", 1))) { pint_set(p, "I150", on); changed = 1; }
+		if (l.a[i] != skip && (pint(p, "I150", 0) != 0) != on && (!on || pint(p, "I200", 1))) { pint_set(p, "I150", on); changed = 1; }
 	}
 	free(l.a);
 	return changed;
@@ -1104,7 +1104,7 @@ static void select_item(Ctl *c, int item, int on)
 	Obj *o = IT(item);
 	int changed = 0;
 	if (!o || (on && !pint(&o->p, "I200", 1))) return;
-	if (on && pint(LP(c->ctl), "L17", 0)) changed = select_all(c, 0);
+	if (on && pint(LP(c->ctl), "L17", 0)) changed = select_all(c, 0, item);
 	if ((pint(&o->p, "I150", 0) != 0) != on) { pint_set(&o->p, "I150", on); changed = 1; }
 	if (on) O(c->items, T_ITEMS)->a = item;
 	if (changed) fire0(c->ctl, 6);
@@ -1704,7 +1704,7 @@ EXPORT void WISInt(intptr_t h, int id, int item, VARIANT colv, int v)
 	case 185: locked_count(c, item, v); break;
 	case 196: if (cell_at(c, item, col, &it, &ci)) { Obj *x = O(cell_handle(c, it, ci), T_CELL); if (x) x->kids.n = 0; } break;
 	case 208: if (cell_at(c, item, col, NULL, NULL)) { char key[64]; snprintf(key, sizeof key, "%sed", CK); pdel(CP, key); } break;
-	case 220: case 221: if (select_all(c, id == 220)) fire0(c->ctl, 6); break;
+	case 220: case 221: if (select_all(c, id == 220, 0)) fire0(c->ctl, 6); break;
 	case 232: pint_set(&its->p, "I232", v); break;
 	case 147:
 		if (cell_at(c, item, col, &it, &ci)) {

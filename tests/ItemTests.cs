@@ -130,6 +130,7 @@ namespace selrebex.EXG2ANTTLib.Tests
 			g.SelectionChanged += delegate { changes++; };
 			items.set_SelectItem(a, true);
 			items.set_SelectItem(b, true);
+			items.set_SelectItem(b, true);
 			Assert.False(items.get_SelectItem(a));
 			Assert.True(items.get_SelectItem(b));
 			Assert.Equal(b, items.FocusItem);
