@@ -119,9 +119,10 @@ namespace selrebex.EXG2ANTTLib
 			System.IntPtr h = (System.IntPtr)(WBars(m_nHandle, 3, Name, null));
 			if ( h != (System.IntPtr)0 )
 			{
-				// When the handle has no wrapper, find returns null and List.Remove does not
-				// remove anything.
-				List.Remove(find(h));
+				// When the handle has no wrapper, find returns null and nothing is removed.
+				Bar c = find(h);
+				if ( c != null )
+					List.Remove(c);
 			}
 		}
 		/// <summary>

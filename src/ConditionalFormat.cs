@@ -171,8 +171,8 @@ namespace selrebex.EXG2ANTTLib
 				// The font travels across the boundary as an HFONT handle. Here it is rebuilt into
 				// a managed Font from that handle.
 				get { object retVal= null; WCFmtGVar(m_nHandle, 10, ref retVal); return System.Drawing.Font.FromHfont(new System.IntPtr((int)retVal)); }
-				// A new HFONT is created from the Font and sent as a 32-bit integer.
-				set { WCFmtSVar(m_nHandle, 10, value.ToHfont().ToInt32()); }
+				// A new HFONT is created from the Font, sent as a 32-bit integer and freed.
+				set { System.IntPtr hFont = value.ToHfont(); WCFmtSVar(m_nHandle, 10, hFont.ToInt32()); exg2antt.FreeHfont(hFont); }
 			}
 			
 			/// <summary>

@@ -1312,9 +1312,11 @@ namespace selrebex.EXG2ANTTLib
 		[System.ComponentModel.Description("Retrieves or sets the item's font.")]
 		virtual public void set_ItemFont(int Item, System.Drawing.Font pVal)
 		{
-			// The managed font is turned into a new GDI handle, and it is passed as a 32-bit
-			// integer.
-			WISInt(m_nHandle, 178, Item, null, pVal.ToHfont().ToInt32());
+			// The managed font is turned into a new GDI handle, passed as a 32-bit integer and
+			// freed once sent.
+			IntPtr hFont = pVal.ToHfont();
+			WISInt(m_nHandle, 178, Item, null, hFont.ToInt32());
+			exg2antt.FreeHfont(hFont);
 		}
 		/// <summary>
 		/// Retrieves or sets the cell's font.
@@ -1332,8 +1334,10 @@ namespace selrebex.EXG2ANTTLib
 		virtual public void set_CellFont(int Item, object ColIndex, System.Drawing.Font pVal)
 		{
 			// This converts the font the same way as set_ItemFont, with a new HFONT truncated to
-			// 32 bits.
-			WISInt(m_nHandle, 179, Item, ColIndex, pVal.ToHfont().ToInt32());
+			// 32 bits and freed once sent.
+			IntPtr hFont = pVal.ToHfont();
+			WISInt(m_nHandle, 179, Item, ColIndex, hFont.ToInt32());
+			exg2antt.FreeHfont(hFont);
 		}
 		/// <summary>
 		/// Specifies how the cell's caption is displayed.

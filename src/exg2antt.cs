@@ -307,6 +307,20 @@ namespace selrebex.EXG2ANTTLib
 		/// </summary>
 		internal const string netFile = "exg2antt.net";
 
+		/// <summary>
+		/// Frees a font handle made by Font.ToHfont once the control has been given it; the
+		/// control keeps its own copy of the font. Only Windows makes a new GDI handle there
+		/// (Mono gives back the Font's own object, which must stay).
+		/// </summary>
+		internal static void FreeHfont(IntPtr hFont)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+				DeleteObject(hFont);
+		}
+
+		[DllImport("gdi32.dll")]
+		extern static bool DeleteObject(IntPtr hObject);
+
 		// Functions
 		[DllImport(netFile, EntryPoint = "CallC")]
 		extern static IntPtr CallC(int Option, IntPtr Handle, int Reserved);
@@ -1788,7 +1802,7 @@ namespace selrebex.EXG2ANTTLib
 			// Fonts cross the boundary as HFONT handles. The getter builds a new Font from the
 			// handle the native control returns.
 			get{ return System.Drawing.Font.FromHfont(new IntPtr( WLGInt(m_nHandle, DISPIDs.DISPID_FONT)) ); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_FONT, value.ToHfont().ToInt32()); }
+			set { IntPtr hFont = value.ToHfont(); WLSInt(m_nHandle, DISPIDs.DISPID_FONT, hFont.ToInt32()); FreeHfont(hFont); }
 		}
 		/// <summary>
 		/// Retrieves or sets a value indicating whether the control draws a thin rectangle around the focused item
@@ -2017,7 +2031,7 @@ namespace selrebex.EXG2ANTTLib
 		public virtual Font FilterBarFont
 		{
 			get{ return System.Drawing.Font.FromHfont(new IntPtr(WLGInt(m_nHandle, DISPIDs.DISPID_FILTERBARFONT)) ); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_FILTERBARFONT, value.ToHfont().ToInt32()); }
+			set { IntPtr hFont = value.ToHfont(); WLSInt(m_nHandle, DISPIDs.DISPID_FILTERBARFONT, hFont.ToInt32()); FreeHfont(hFont); }
 		}
 		/// <summary>
 		/// Applies the filter.
@@ -2763,8 +2777,10 @@ namespace selrebex.EXG2ANTTLib
 		[DescriptionAttribute("Retrieves or sets the scrollbar's font.")]
 		public virtual void set_ScrollFont(ScrollBarEnum ScrollBar, Font pVal)
 		{
-			// The font crosses to the native side as an HFONT created from pVal.
-			WLSVar3(m_nHandle, DISPIDs.DISPID_SCROLLFONT, (int)ScrollBar, 0, pVal.ToHfont());
+			// The font crosses to the native side as an HFONT created from pVal, freed once sent.
+			IntPtr hFont = pVal.ToHfont();
+			WLSVar3(m_nHandle, DISPIDs.DISPID_SCROLLFONT, (int)ScrollBar, 0, hFont);
+			FreeHfont(hFont);
 		}
 		/// <summary>
 		/// Specifies the width of the button in the horizontal scrollbar.
@@ -2877,7 +2893,7 @@ namespace selrebex.EXG2ANTTLib
 		public virtual Font ToolTipFont
 		{
 			get{ return System.Drawing.Font.FromHfont(new IntPtr( WLGInt(m_nHandle, DISPIDs.DISPID_TOOLTIPFONT)) ); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_TOOLTIPFONT, value.ToHfont().ToInt32()); }
+			set { IntPtr hFont = value.ToHfont(); WLSInt(m_nHandle, DISPIDs.DISPID_TOOLTIPFONT, hFont.ToInt32()); FreeHfont(hFont); }
 		}
 		/// <summary>
 		/// Specifies the visual effect for anchor elements in HTML captions.

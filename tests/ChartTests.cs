@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -71,6 +72,10 @@ namespace selrebex.EXG2ANTTLib.Tests
 			Assert.Null(chart.Bars["Task"]);
 			chart.Bars.RemoveAt(0);
 			Assert.Equal("Milestone", chart.Bars[0].Name);
+			// A bar type whose wrapper is gone is still removed by name, with no exception.
+			((IList)chart.Bars).Remove(chart.Bars[0]);
+			chart.Bars.Remove("Milestone");
+			Assert.Null(chart.Bars["Milestone"]);
 			chart.Bars.Clear();
 			Assert.Empty(chart.Bars);
 		}
