@@ -55,7 +55,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 2, (selrebex.EXG2ANTTLib.PatternEnum)value);
+				WBarSVar(m_nHandle, 2, value);
 			}
 		}
 
@@ -71,13 +71,12 @@ namespace selrebex.EXG2ANTTLib
 				WBarGVar(m_nHandle, 3, ref val);
 				// The control stores colours as OLE colour integers; FromOle maps them to Color
 				// and ToOle maps them back.
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
 				// Colour and Color32 share ID 3, so each shows a change made through the other.
-				WBarSVar(m_nHandle, 3, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));
+				WBarSVar(m_nHandle, 3, System.Drawing.ColorTranslator.ToOle(value));
 			}
 		}
 		/// <summary>
@@ -94,7 +93,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 3, (System.Int32)value);
+				WBarSVar(m_nHandle, 3, value);
 			}
 		}
 
@@ -112,7 +111,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 4, (selrebex.EXG2ANTTLib.ShapeBarEnum)value);
+				WBarSVar(m_nHandle, 4, value);
 			}
 		}
 
@@ -126,12 +125,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 5, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((int)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 5, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 5, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -145,12 +143,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 6, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((int)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 6, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 6, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -168,7 +165,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 7, (selrebex.EXG2ANTTLib.ShapeCornerEnum)value);					
+				WBarSVar(m_nHandle, 7, value);					
 			}
 		}
 
@@ -186,7 +183,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 8, (selrebex.EXG2ANTTLib.ShapeCornerEnum)value);					
+				WBarSVar(m_nHandle, 8, value);					
 			}
 		}
 
@@ -204,7 +201,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 9, (Int32)value);					
+				WBarSVar(m_nHandle, 9, value);					
 			}
 		}
 
@@ -222,7 +219,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 10, (string)value);					
+				WBarSVar(m_nHandle, 10, value);					
 			}
 		}
 
@@ -240,7 +237,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 11, (selrebex.EXG2ANTTLib.PatternEnum)value);					
+				WBarSVar(m_nHandle, 11, value);					
 			}
 		}
 
@@ -254,12 +251,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 12, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 12, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 12, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 		/// <summary>
@@ -276,7 +272,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 12, (System.Int32)value);					
+				WBarSVar(m_nHandle, 12, value);					
 			}
 		}
 
@@ -294,7 +290,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 13, (selrebex.EXG2ANTTLib.HistogramTypeEnum)value);					
+				WBarSVar(m_nHandle, 13, value);					
 			}
 		}
 
@@ -309,14 +305,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 14, ref val);
-				// The extra int cast has no effect; the unboxing cast to Int32 alone sets the
-				// type.
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)(System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 14, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 14, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -334,7 +327,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 15, (selrebex.EXG2ANTTLib.OverlaidBarsTypeEnum)value);					
+				WBarSVar(m_nHandle, 15, value);					
 			}
 		}
 		/// <summary>
@@ -372,9 +365,9 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				// The value is cast to string before Convert.ToString, so a null assignment passes
+				// Convert.ToString gives back a null string as null, so a null assignment passes
 				// null on to the control.
-				WBarSVar(m_nHandle, 17, System.Convert.ToString((System.String)value));					
+				WBarSVar(m_nHandle, 17, System.Convert.ToString(value));					
 			}
 		}
 
@@ -392,7 +385,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 18, (System.Int32)value);					
+				WBarSVar(m_nHandle, 18, value);					
 			}
 		}
 
@@ -406,12 +399,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 19, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)(System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 19, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 19, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -432,8 +424,8 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				// The cast boxes a Double; this setter sends the value as a double, not as an int.
-				WBarSVar(m_nHandle, 20, (System.Double)value);					
+				// The value is boxed as a Double, so this setter sends it as a double, not as an int.
+				WBarSVar(m_nHandle, 20, value);					
 			}
 		}
 
@@ -451,7 +443,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 21, (System.Int32)value);					
+				WBarSVar(m_nHandle, 21, value);					
 			}
 		}
 
@@ -466,12 +458,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 22, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)(System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 22, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 22, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -485,12 +476,11 @@ namespace selrebex.EXG2ANTTLib
 			{
 				Object val = null;
 				WBarGVar(m_nHandle, 23, ref val);
-				System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)(System.Int32)val);
-				return col;
+				return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 23, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)value));					
+				WBarSVar(m_nHandle, 23, System.Drawing.ColorTranslator.ToOle(value));					
 			}
 		}
 
@@ -508,7 +498,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 24, (System.Int32)value);					
+				WBarSVar(m_nHandle, 24, value);					
 			}
 		}
 		/// <summary>
@@ -521,8 +511,7 @@ namespace selrebex.EXG2ANTTLib
 			WBarGVar2(m_nHandle, 25, Index, ref val);
 			// Throws InvalidCastException when the control returns null or a non-Int32 for this
 			// index.
-			System.Drawing.Color col = System.Drawing.ColorTranslator.FromOle((int)(System.Int32)val);
-			return col;
+			return System.Drawing.ColorTranslator.FromOle((System.Int32)val);
 		}
 		/// <summary>
 		/// Retrieves or sets a value indicates a cumulative color to be shown in the histogram.
@@ -530,7 +519,7 @@ namespace selrebex.EXG2ANTTLib
 		[Description("Retrieves or sets a value that indicates a cumulative color to be shown in the histogram.")]
 		public virtual void set_HistogramCumulativeColor(int Index, System.Drawing.Color pVal)
 		{
-			WBarSVar2(m_nHandle, 25, Index, System.Drawing.ColorTranslator.ToOle((System.Drawing.Color)pVal));					
+			WBarSVar2(m_nHandle, 25, Index, System.Drawing.ColorTranslator.ToOle(pVal));					
 		}
 
 		/// <summary>
@@ -567,7 +556,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WBarSVar(m_nHandle, 27, (System.Int32)value);					
+				WBarSVar(m_nHandle, 27, value);					
 			}
 		}
 	}

@@ -52,7 +52,7 @@ namespace selrebex.EXG2ANTTLib
 			m_nRefresh++;
 			Clear();
 			// The count is fetched again on every loop pass, which costs one native call per bar.
-			for( int i = 0; i< Convert.ToInt32(WBars(m_nHandle, 1, null, null) );i++)
+			for( int i = 0; i< WBars(m_nHandle, 1, null, null);i++)
 			{
 				Bar c = new selrebex.EXG2ANTTLib.Bar((System.IntPtr)WBars(m_nHandle, 0, i, null));
 				List.Add(c);
@@ -101,7 +101,7 @@ namespace selrebex.EXG2ANTTLib
 		/// <param name="Index">The index of the element to remove.</param>
 		public void RemoveAt(int Index)
 		{
-			System.IntPtr h = (System.IntPtr)(WBars(m_nHandle, 3, (object)Index, null));
+			System.IntPtr h = (System.IntPtr)(WBars(m_nHandle, 3, Index, null));
 			if ( h != (System.IntPtr)0 )
 			{
 				// Assumes managed indexes match native ones; after changes made outside this

@@ -91,7 +91,7 @@ namespace selrebex.EXG2ANTTLib
 			}
             set
             {
-                WIZoomSVar(m_nHandle, 3, (System.Int32)value);
+                WIZoomSVar(m_nHandle, 3, value);
             }
 		}
         /// <summary>
@@ -108,7 +108,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WIZoomSVar(m_nHandle, 4, (System.Boolean)value);
+				WIZoomSVar(m_nHandle, 4, value);
 			}
 		}
         /// <summary>
@@ -125,7 +125,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WIZoomSVar(m_nHandle, 5, (System.Boolean)value);
+				WIZoomSVar(m_nHandle, 5, value);
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace selrebex.EXG2ANTTLib
 			}
 			set
 			{
-				WIZoomSVar(m_nHandle, 6, (System.Boolean)value);
+				WIZoomSVar(m_nHandle, 6, value);
 			}
 		}
         /// <summary>

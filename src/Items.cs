@@ -137,8 +137,7 @@ namespace selrebex.EXG2ANTTLib
 		[System.ComponentModel.Description("Inserts a new item of ActiveX type, and returns a handle to the newly created item.")]
 		virtual public int InsertControlItem(int Parent, string ControlID, string License)
 		{
-			// The cast to int adds nothing, because the call already returns int.
-			return (int)WIGInt2(m_nHandle, 9, Parent, ControlID, License, null, null, null);
+			return WIGInt2(m_nHandle, 9, Parent, ControlID, License, null, null, null);
 		}
 		/// <summary>
 		/// Inserts a new item of ActiveX type, and returns a handle to the newly created item.
@@ -146,7 +145,7 @@ namespace selrebex.EXG2ANTTLib
 		[System.ComponentModel.Description("Inserts a new item of ActiveX type, and returns a handle to the newly created item.")]
 		virtual public int InsertControlItem(int Parent, string ControlID)
 		{
-			return (int)WIGInt2(m_nHandle, 9, Parent, ControlID, null, null, null, null);
+			return WIGInt2(m_nHandle, 9, Parent, ControlID, null, null, null, null);
 		}
 		/// <summary>
 		/// Inserts a new item of ActiveX type, and returns a handle to the newly created item.
@@ -154,7 +153,7 @@ namespace selrebex.EXG2ANTTLib
 		[System.ComponentModel.Description("Inserts a new item of ActiveX type, and returns a handle to the newly created item.")]
 		virtual public int InsertControlItem(string ControlID)
 		{
-			return (int)WIGInt2(m_nHandle, 9, 0, ControlID, null, null, null, null);
+			return WIGInt2(m_nHandle, 9, 0, ControlID, null, null, null, null);
 		}
 		/// <summary>
 		/// Inserts a new item of ActiveX type, and returns a handle to the newly created item.
@@ -162,7 +161,7 @@ namespace selrebex.EXG2ANTTLib
 		[System.ComponentModel.Description("Inserts a new item of ActiveX type, and returns a handle to the newly created item.")]
 		virtual public int InsertControlItem(string ControlID, string License)
 		{
-			return (int)WIGInt2(m_nHandle, 9, 0, ControlID, License, null, null, null);
+			return WIGInt2(m_nHandle, 9, 0, ControlID, License, null, null, null);
 		}
 		/// <summary>
 		/// Clears the cell's background color.

@@ -227,7 +227,7 @@ namespace selrebex.EXG2ANTTLib
 			{
 				// The source level index goes in the key slot, and the line type goes in the value
 				// slot.
-				WLvlSVar(m_nHandle, 14, Level, (LevelLineEnum)Type);
+				WLvlSVar(m_nHandle, 14, Level, Type);
 			}			
 		#endregion
 	}

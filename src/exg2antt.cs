@@ -1013,15 +1013,15 @@ namespace selrebex.EXG2ANTTLib
 
 					// The negative ids are the standard ActiveX stock events. The positive ids are
 					// specific to this control.
-					case (int)-600:
+					case -600:
 						if (Click != null)
 							Click(this);
 						break;
-					case (int)-601:
+					case -601:
 						if (DblClick != null)
 							DblClick(this, (short)GetParam(m.LParam, 0), GetParamI(m.LParam, 1), GetParamI(m.LParam, 2));
 						break;
-					case (int)-602:
+					case -602:
 						if (KeyDown != null)
 						{
 							// The key code is written back after the handler, so the handler can
@@ -1032,7 +1032,7 @@ namespace selrebex.EXG2ANTTLib
 							SetParam(m.LParam, 0, _KeyCode);
 						}
 						break;
-					case (int)-603:
+					case -603:
 						if (KeyPress != null)
 						{
 							short _KeyAscii = (short)GetParam(m.LParam, 0);
@@ -1040,7 +1040,7 @@ namespace selrebex.EXG2ANTTLib
 							SetParam(m.LParam, 0, _KeyAscii);
 						}
 						break;
-					case (int)-604:
+					case -604:
 						if (KeyUp != null)
 						{
 							short _KeyCode = (short)GetParam(m.LParam, 0);
@@ -1048,121 +1048,121 @@ namespace selrebex.EXG2ANTTLib
 							SetParam(m.LParam, 0, _KeyCode);
 						}
 						break;
-					case (int)-605:
+					case -605:
 						if (MouseDownEvent != null)
 							MouseDownEvent(this, (short)GetParam(m.LParam, 0), (short)GetParam(m.LParam, 1), GetParamI(m.LParam, 2), GetParamI(m.LParam, 3));
 						break;
-					case (int)-606:
+					case -606:
 						if (MouseMoveEvent != null) 
 							MouseMoveEvent(this, (short)GetParam(m.LParam, 0), (short)GetParam(m.LParam, 1), GetParamI(m.LParam, 2), GetParamI(m.LParam, 3));
 						break;
-					case (int)-607:
+					case -607:
 						if (MouseUpEvent != null)
 							MouseUpEvent(this, (short)GetParam(m.LParam, 0), (short)GetParam(m.LParam, 1), GetParamI(m.LParam, 2), GetParamI(m.LParam, 3));
 						break;
-					case (int)1:
+					case 1:
 						if (AddItem != null)
 							AddItem(this, GetParamI(m.LParam));
 
 						break;
-					case (int)2:
+					case 2:
 						if (RemoveItem != null)
 							RemoveItem(this, GetParamI(m.LParam));
 
 						break;
-					case (int)3:
+					case 3:
 						if (ColumnClick != null)
 							ColumnClick(this, Columns.find(new IntPtr(GetParamI(m.LParam))));
 
 						break;
-					case (int)4:
+					case 4:
 						if (CellImageClick != null)
-							CellImageClick(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1));
+							CellImageClick(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1));
 
 						break;
-					case (int)5:
+					case 5:
 						if (CellStateChanged != null)
-							CellStateChanged(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1));
+							CellStateChanged(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1));
 
 						break;
-					case (int)6:
+					case 6:
 						if (SelectionChanged != null)
 							SelectionChanged(this);
 
 						break;
-					case (int)7:
+					case 7:
 						if (AddColumn != null)
 							AddColumn(this, new Column(new IntPtr(GetParamI(m.LParam))));
 
 						break;
-					case (int)8:
+					case 8:
 						if (RemoveColumn != null)
 							RemoveColumn(this, new Column(new IntPtr(GetParamI(m.LParam))));
 
 						break;
-					case (int)9:
+					case 9:
 						// Slot 0 is a flag where any non-zero value means the horizontal scroll
 						// bar. Slot 1 is the new value.
 						if (OversizeChanged != null)
-							OversizeChanged(this, (GetParamI(m.LParam, (int)0)!=0), GetParamI(m.LParam, (int)1));
+							OversizeChanged(this, (GetParamI(m.LParam, 0)!=0), GetParamI(m.LParam, 1));
 
 						break;
-					case (int)10:
+					case 10:
 						if (OffsetChanged != null)
-							OffsetChanged(this, (GetParamI(m.LParam, (int)0)!=0), GetParamI(m.LParam, (int)1));
+							OffsetChanged(this, (GetParamI(m.LParam, 0)!=0), GetParamI(m.LParam, 1));
 
 						break;
-					case (int)11:
+					case 11:
 						if (RClick != null)
 							RClick(this);
 
 						break;
-					case (int)15:
+					case 15:
 						if (FormatColumn != null)
 						{
 							// The handler may replace the displayed value; the result is stored
 							// back in slot 2 for the native control to draw.
-							object _Value = GetParam(m.LParam, (int)2);
-							FormatColumn(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), ref _Value);
-							SetParam(m.LParam, (int)2, _Value);
+							object _Value = GetParam(m.LParam, 2);
+							FormatColumn(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), ref _Value);
+							SetParam(m.LParam, 2, _Value);
 						}
 						break;
-					case (int)16:
+					case 16:
 						if (BeforeExpandItem != null)
 						{
 							// Cancel starts with the value the native control supplied, and the
 							// handler's choice is written back to slot 1. With no handler
 							// attached, the native value stays untouched.
-							bool _Cancel = (GetParamI(m.LParam, (int)1)!=0);
+							bool _Cancel = (GetParamI(m.LParam, 1)!=0);
 							BeforeExpandItem(this, GetParamI(m.LParam), ref _Cancel);
-							SetParam(m.LParam, (int)1, _Cancel);
+							SetParam(m.LParam, 1, _Cancel);
 						}
 						break;
-					case (int)17:
+					case 17:
 						if (AfterExpandItem != null)
 							AfterExpandItem(this, GetParamI(m.LParam));
 
 						break;
-					case (int)18:
+					case 18:
 						if (ItemOleEvent != null)
-							ItemOleEvent(this, GetParamI(m.LParam), new OleEvent(new IntPtr(GetParamI(m.LParam, (int)1))));
+							ItemOleEvent(this, GetParamI(m.LParam), new OleEvent(new IntPtr(GetParamI(m.LParam, 1))));
 						break;
-					case (int)19:
+					case 19:
 						if (LayoutChanged != null)
 							LayoutChanged(this);
 
 						break;
-					case (int)20:
+					case 20:
 						if (HyperLinkClick != null)
-							HyperLinkClick(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1));
+							HyperLinkClick(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1));
 
 						break;
-					case (int)21:
+					case 21:
 						if (FilterChange != null)
 							FilterChange(this);
 
 						break;
-					case (int)22:
+					case 22:
 						if (ToolTip != null)
 						{
 							// Visible, X and Y are written back after the handler so it can hide
@@ -1170,94 +1170,94 @@ namespace selrebex.EXG2ANTTLib
 							bool _Visible = (GetParamI(m.LParam, 2)!=0);
 							int _X = GetParamI(m.LParam, 3);
 							int _Y = GetParamI(m.LParam, 4);
-							ToolTip(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), ref _Visible, ref _X, ref _Y, GetParamI(m.LParam, (int)5), GetParamI(m.LParam, (int)6));
+							ToolTip(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), ref _Visible, ref _X, ref _Y, GetParamI(m.LParam, 5), GetParamI(m.LParam, 6));
 
-							SetParam(m.LParam, (int)2, _Visible);
-							SetParam(m.LParam, (int)3, _X);
-							SetParam(m.LParam, (int)4, _Y);
+							SetParam(m.LParam, 2, _Visible);
+							SetParam(m.LParam, 3, _X);
+							SetParam(m.LParam, 4, _Y);
 						}
 						break;
-					case (int)24:
+					case 24:
 						if (FilterChanging != null)
 							FilterChanging(this);
 						break;
-					case (int)100:
+					case 100:
 						if (Sort != null)
 							Sort(this);
 						break;
-					case (int)101:
+					case 101:
 						if (EditEvent != null)
 						{
 							bool _Cancel = (GetParamI(m.LParam, 2)!= 0);
-							EditEvent(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), ref _Cancel);
-							SetParam(m.LParam, (int)2, _Cancel);
+							EditEvent(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), ref _Cancel);
+							SetParam(m.LParam, 2, _Cancel);
 						}
 						break;
-					case (int)102:
+					case 102:
 						if (ButtonClick != null)
-							ButtonClick(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), GetParam(m.LParam, (int)2));
+							ButtonClick(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), GetParam(m.LParam, 2));
 						break;
-					case (int)103:
+					case 103:
 						if (Change != null)
 						{
 							// The new value is written back to slot 2, so a handler can change
 							// what gets stored in the cell.
-							object _NewValue = GetParam(m.LParam, (int)2);
+							object _NewValue = GetParam(m.LParam, 2);
 
-							Change(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), ref _NewValue);
-							SetParam(m.LParam, (int)2, _NewValue);
+							Change(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), ref _NewValue);
+							SetParam(m.LParam, 2, _NewValue);
 						}
 						break;
-					case (int)104:
+					case 104:
 						if (Error != null)
-							Error(this, GetParamI(m.LParam, (int)0), GetParam(m.LParam, (int)1).ToString());
+							Error(this, GetParamI(m.LParam, 0), GetParam(m.LParam, 1).ToString());
 						break;
-					case (int)105:
+					case 105:
 						if (ValidateValue != null)
 						{
 							// Slot 2 holds the proposed value and is not written back. Only Cancel
 							// in slot 3 returns to the native control.
-							bool _Cancel = (GetParamI(m.LParam, (int)3)!=0);
-							ValidateValue(this, GetParamI(m.LParam, (int)0), GetParamI(m.LParam, (int)1), GetParam(m.LParam, (int)2), ref _Cancel);
-							SetParam(m.LParam, (int)3, _Cancel);
+							bool _Cancel = (GetParamI(m.LParam, 3)!=0);
+							ValidateValue(this, GetParamI(m.LParam, 0), GetParamI(m.LParam, 1), GetParam(m.LParam, 2), ref _Cancel);
+							SetParam(m.LParam, 3, _Cancel);
 						}
 						break;
-					case (int)106:
+					case 106:
 						if (UserEditorOpen != null)
-							UserEditorOpen(this, GetParam(m.LParam, (int)0), GetParamI(m.LParam, (int)1), GetParamI(m.LParam, (int)2));
+							UserEditorOpen(this, GetParam(m.LParam, 0), GetParamI(m.LParam, 1), GetParamI(m.LParam, 2));
 						break;
-					case (int)107:
+					case 107:
 						if (UserEditorClose != null)
-							UserEditorClose(this, GetParam(m.LParam, (int)0), GetParamI(m.LParam, (int)1), GetParamI(m.LParam, (int)2));
+							UserEditorClose(this, GetParam(m.LParam, 0), GetParamI(m.LParam, 1), GetParamI(m.LParam, 2));
 						break;
-					case (int)108:
+					case 108:
 						if (UserEditorOleEvent != null)
 						{
 							// CloseEditor in slot 2 is the only value returned. Slot 1 is wrapped
 							// as an OleEvent, and slots 3 and 4 are the item and column.
-							bool _CloseEditor = (GetParamI(m.LParam, (int)2)!=0);
-							UserEditorOleEvent(this, GetParam(m.LParam, (int)0), new OleEvent(new IntPtr(GetParamI(m.LParam, (int)1))), ref _CloseEditor, GetParamI(m.LParam, (int)3), GetParamI(m.LParam, (int)4));
+							bool _CloseEditor = (GetParamI(m.LParam, 2)!=0);
+							UserEditorOleEvent(this, GetParam(m.LParam, 0), new OleEvent(new IntPtr(GetParamI(m.LParam, 1))), ref _CloseEditor, GetParamI(m.LParam, 3), GetParamI(m.LParam, 4));
 
-							SetParam(m.LParam, (int)2, _CloseEditor);
+							SetParam(m.LParam, 2, _CloseEditor);
 						}
 						break;
-					case (int)109:
+					case 109:
 						if (FocusChanged != null)
 							FocusChanged(this);
 						break;
-					case (int)110:
+					case 110:
 						if (EditOpen != null)
 							EditOpen(this);
 						break;
-					case (int)111:
+					case 111:
 						if (EditCloseEvent != null)
 							EditCloseEvent(this);
 						break;
-					case (int)200:
+					case 200:
 						if (ScrollButtonClick != null)
 							ScrollButtonClick(this, (ScrollBarEnum)GetParamI(m.LParam, 0), (ScrollPartEnum)GetParamI(m.LParam, 1));
 						break;
-					case (int)450:
+					case 450:
 						if (AnchorClick != null)
 							AnchorClick(this, GetParam(m.LParam, 0).ToString(), GetParam(m.LParam, 1).ToString());
 						break;
@@ -1265,59 +1265,59 @@ namespace selrebex.EXG2ANTTLib
 
 					#region Chart Events
 
-					case (int)50:
+					case 50:
 						if (DateChange != null)
 							DateChange(this);
 						break;
-					case (int)51:
+					case 51:
 						if (ChartStartChanging != null)
 							ChartStartChanging(this, (BarOperationEnum)GetParamI(m.LParam));
 						break;
-					case (int)52:
+					case 52:
 						if (ChartEndChanging != null)
 							ChartEndChanging(this, (BarOperationEnum)GetParamI(m.LParam));
 						break;
-					case (int)53:
+					case 53:
 						// The slot is unboxed straight to DateTime, which requires the native
 						// control to pass a date value. CreateBar and DateTimeChanged rely on the
 						// same rule.
 						if (InsideZoom != null)
 							InsideZoom(this, (System.DateTime)GetParam(m.LParam, 0));
 						break;
-					case (int)120:
+					case 120:
 						if (BarResize != null)
 							BarResize(this, GetParamI(m.LParam), GetParam(m.LParam, 1));
 						break;
-					case (int)121:
+					case 121:
 						if (CreateBar != null)
 							CreateBar(this, GetParamI(m.LParam), (System.DateTime)GetParam(m.LParam, 1),  (System.DateTime)GetParam(m.LParam, 2));
 						break;
 
-					case (int)122:
+					case 122:
 						if (AddLink != null)
 							AddLink(this, GetParam(m.LParam, 0).ToString());
 						break;
-					case (int)123:
+					case 123:
 						if (ChartSelectionChanged != null)
 							ChartSelectionChanged(this);
 						break;
-					case (int)124:
+					case 124:
 						if (DateTimeChanged != null)
 							DateTimeChanged(this, (System.DateTime)GetParam(m.LParam, 0));
 						break;
-					case (int)125:
+					case 125:
 						if (BarParentChange != null)
 						{
 							bool _Cancel = (GetParamI(m.LParam, 3) != 0);
 							BarParentChange(this, GetParamI(m.LParam, 0), GetParam(m.LParam, 1), GetParamI(m.LParam, 2), ref _Cancel);
-							SetParam(m.LParam, (int)3, _Cancel);
+							SetParam(m.LParam, 3, _Cancel);
 						}
 						break;
-					case (int)126:
+					case 126:
 						if (OverviewZoom != null)
 							OverviewZoom(this);
 						break;
-					case (int)127:
+					case 127:
 						if (HistogramBoundsChanged != null)
 						{
 							int l = GetParamI(m.LParam, 0);
@@ -1331,7 +1331,7 @@ namespace selrebex.EXG2ANTTLib
 							HistogramBoundsChanged(this, Rectangle.FromLTRB(l, t, l + w, t + h));
 						}
 						break;
-					case (int)128:
+					case 128:
 						if (AllowLink != null)
 						{
 							int StartItem = GetParamI(m.LParam, 0);
@@ -1343,15 +1343,15 @@ namespace selrebex.EXG2ANTTLib
 							// (LinkKey) and 5 (Cancel) are read first and written back, so the
 							// handler can rename the link or refuse it.
 							AllowLink(this, StartItem, GetParam(m.LParam,1), EndItem, GetParam(m.LParam,3), ref LinkKey, ref Cancel);
-							SetParam(m.LParam, (int)4, LinkKey);
-							SetParam(m.LParam, (int)5, Cancel);
+							SetParam(m.LParam, 4, LinkKey);
+							SetParam(m.LParam, 5, Cancel);
 						}
 						break;
 					#endregion
 
 					#region Chart DrawEvents
 
-					case (int)54:
+					case 54:
 						if (BeforeDrawPart != null)
 						{
 							// The Graphics object wraps the native HDC only for the duration of
@@ -1365,16 +1365,16 @@ namespace selrebex.EXG2ANTTLib
 							Rectangle r = new Rectangle(GetParamI(m.LParam, 2), GetParamI(m.LParam, 3), GetParamI(m.LParam, 4), GetParamI(m.LParam, 5));
 							BeforeDrawPart(this, (selrebex.EXG2ANTTLib.DrawPartEnum)GetParamI(m.LParam, 0), _hDC, ref r, ref _Cancel);
 
-							SetParam(m.LParam, (int)2, r.Left);
-							SetParam(m.LParam, (int)3, r.Top);
-							SetParam(m.LParam, (int)4, r.Width);
-							SetParam(m.LParam, (int)5, r.Height);
-							SetParam(m.LParam, (int)6, _Cancel);
+							SetParam(m.LParam, 2, r.Left);
+							SetParam(m.LParam, 3, r.Top);
+							SetParam(m.LParam, 4, r.Width);
+							SetParam(m.LParam, 5, r.Height);
+							SetParam(m.LParam, 6, _Cancel);
 
                             _hDC.Dispose();
 						}
 						break;
-					case (int)55:
+					case 55:
 						if (AfterDrawPart != null)
 						{
 							Graphics _hDC = Graphics.FromHdc(new IntPtr(GetParamI(m.LParam, 1)));
@@ -1658,7 +1658,7 @@ namespace selrebex.EXG2ANTTLib
 		public virtual Int32 SearchColumnIndex
 		{
 			get{ return WLGInt(m_nHandle, DISPIDs.DISPID_SEARCHCOLUMNINDEX); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_SEARCHCOLUMNINDEX, (Int32)value); }
+			set { WLSInt(m_nHandle, DISPIDs.DISPID_SEARCHCOLUMNINDEX, value); }
 		}
 		/// <summary>
 		/// Retrieves or sets a value that indicates whether the control supports single or multiple selection.
@@ -2344,7 +2344,7 @@ namespace selrebex.EXG2ANTTLib
 		public virtual Int32 SelectColumnInner
 		{
 			get{ return WLGInt(m_nHandle, DISPIDs.DISPID_SELECTCOLUMNINNER); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_SELECTCOLUMNINNER, (Int32)value); }
+			set { WLSInt(m_nHandle, DISPIDs.DISPID_SELECTCOLUMNINNER, value); }
 		}
 		/// <summary>
 		/// Retrieves or sets a value that indicates whether control's sort bar is visible or hidden.
@@ -2678,7 +2678,7 @@ namespace selrebex.EXG2ANTTLib
 		[DescriptionAttribute("Adds or replaces a picture in HTML captions.")]
 		public virtual void set_HTMLPicture(string Key, object pVal)
 		{
-			WLSVar2(m_nHandle, DISPIDs.DISPID_HTMLPICTURE, (object)Key, IPDH.TRYImage(pVal));
+			WLSVar2(m_nHandle, DISPIDs.DISPID_HTMLPICTURE, Key, IPDH.TRYImage(pVal));
 		}
 
 		/// <summary>
@@ -3040,7 +3040,7 @@ namespace selrebex.EXG2ANTTLib
 		[DescriptionAttribute("Adds an array of integer, long, date, string, double, float, or variant arrays to the control.")]
 		public void PutItems(object Items, int Parent)
 		{
-			WLSVar2(m_nHandle, DISPIDs.DISPID_PUTITEMS, (object)Parent, Items );
+			WLSVar2(m_nHandle, DISPIDs.DISPID_PUTITEMS, Parent, Items );
 		}
 		/// <summary>
 		/// Gets the collection of items into a safe array
