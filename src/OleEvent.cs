@@ -22,7 +22,7 @@ namespace selrebex.EXG2ANTTLib
 				m_nHandle = nHandle;
 			}
 		#endregion	
-		#region Interaface
+		#region Interface
 			[
 			System.ComponentModel.Description("Retrieves the original name of the fired event.")]
 			public string Name

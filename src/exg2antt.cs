@@ -408,7 +408,7 @@ namespace selrebex.EXG2ANTTLib
 			DISPID_COUNTLOCKEDCOLUMNS = 5,
 			DISPID_BACKCOLORLOCK = 6,
 			DISPID_FORECOLORLOCK = 7,
-			DISPID_HEADERAPEARANCE = 8,
+			DISPID_HEADERAPPEARANCE = 8,
 			DISPID_BEGINUPDATE = 9,
 			DISPID_ENDUPDATE = 10,
 			DISPID_COLUMNS = 11,
@@ -1576,8 +1576,8 @@ namespace selrebex.EXG2ANTTLib
 		[CategoryAttribute("Appearance"), DefaultValue(selrebex.EXG2ANTTLib.AppearanceEnum.Raised), DescriptionAttribute("Retrieves or sets a value that indicates the header's appearance."), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public virtual AppearanceEnum HeaderAppearance
 		{
-			get{ return (AppearanceEnum)WLGInt(m_nHandle, DISPIDs.DISPID_HEADERAPEARANCE); }
-			set { WLSInt(m_nHandle, DISPIDs.DISPID_HEADERAPEARANCE, (int)value); }
+			get{ return (AppearanceEnum)WLGInt(m_nHandle, DISPIDs.DISPID_HEADERAPPEARANCE); }
+			set { WLSInt(m_nHandle, DISPIDs.DISPID_HEADERAPPEARANCE, (int)value); }
 		}
 		/// <summary>
 		/// Maintains performance when items are added to the control one at a time. This method prevents the control from painting until the EndUpdate method is called.
